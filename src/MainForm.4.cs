@@ -6,7 +6,6 @@ namespace Vista_Tweaker
 {
     public partial class MainForm : Form
     {
-        DataSet ds;
         #region XML LOAD METHOD
         /// <summary>
         /// Fills the option checkboxes from a saved profile. ReadXml infers one DataTable per
