@@ -503,6 +503,13 @@ namespace Vista_Tweaker
             ds = new DataSet();
             ds.ReadXml(m_xmlPath);
             
+            // Unchecking the Dis partner runs its handler, which deletes the Run entry, so it
+            // comes before the write below and the entry remains.
+            if (runTweakerOnRunEnCheckBox.Checked)
+            {
+                runTweakerOnRunDisCheckBox.CheckState = CheckState.Unchecked;
+            }
+
             // Writing under LocalMachine needs administrative rights. Without them, opening the
             // key for writing throws, and the XML is left unchanged because that write comes after
             // this block.
@@ -514,14 +521,6 @@ namespace Vista_Tweaker
             // program is moved, the stored path no longer matches.
             REGISTRO.SetValue("TVTweaker", Path.Combine(Application.StartupPath, "Vista Tweaker.exe"));
             REGISTRO.Close();
-            
-            // Unchecking the Dis partner runs its handler, which deletes the Run entry just
-            // written above. The order of the registry write and this uncheck therefore decides
-            // which state the registry ends in.
-            if (runTweakerOnRunEnCheckBox.Checked)
-            {
-                runTweakerOnRunDisCheckBox.CheckState = CheckState.Unchecked;
-            }
             // StartUp is written as "1" even when this box has just been unchecked.
             ds.Tables[0].Rows[0]["StartUp"] = "1";
             ds.WriteXml(m_xmlPath, XmlWriteMode.WriteSchema);
@@ -537,6 +536,13 @@ namespace Vista_Tweaker
             ds.ReadXml(m_xmlPath);
 
 
+            // Unchecking the En partner runs its handler, which writes the Run entry, so it comes
+            // before the deletion below.
+            if (runTweakerOnRunDisCheckBox.Checked)
+            {
+                 runTweakerOnRunEnCheckBox.CheckState = CheckState.Unchecked;
+            }
+
             // Same LocalMachine Run key as the En handler. It needs the same rights and has the
             // same null result if the key is missing.
             RegistryKey REGISTRO = Registry.LocalMachine;
@@ -547,13 +553,6 @@ namespace Vista_Tweaker
             REGISTRO.SetValue("TVTweaker", Path.Combine(Application.StartupPath, "Vista Tweaker.exe"));
             REGISTRO.DeleteValue("TVTweaker");
             REGISTRO.Close();
-            
-            // Unchecking the En partner runs its handler, which writes the Run entry back. That
-            // happens after the deletion above.
-            if (runTweakerOnRunDisCheckBox.Checked)
-            {
-                 runTweakerOnRunEnCheckBox.CheckState = CheckState.Unchecked;
-            }
             // StartUp is written as "0" whatever the box's new state is.
             ds.Tables[0].Rows[0]["StartUp"] = "0";
             ds.WriteXml(m_xmlPath, XmlWriteMode.WriteSchema);
