@@ -425,9 +425,10 @@ namespace Vista_Tweaker
                 result = MessageBox.Show("Language File is corrupt Select YES if you want to Select another Language and Select NO if you want to switch to the Default Language of the Tweaker", "ERROR CORUPT LANGUAGE FILE", MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
                 if (this.langs == 1)
                 {
-                    // A Yes answer takes the fallback branch below: it points the settings at the
-                    // English file and reloads it. A No answer opens the language picker.
-                    if (result == DialogResult.Yes)
+                    // As the message says, a No answer takes the fallback branch below: it points
+                    // the settings at the English file and reloads it. A Yes answer opens the
+                    // language picker.
+                    if (result == DialogResult.No)
                     {
                         // This replaces ds, so until Language(str) reloads it, ds holds the
                         // settings file rather than the language data. Exceptions thrown here are
@@ -451,7 +452,7 @@ namespace Vista_Tweaker
                         // succeeded.
                         this.langs++;
                     }
-                    else if (result == DialogResult.No)
+                    else if (result == DialogResult.Yes)
                     {
                         // The picker is modal, so LanguageCheck runs only after it closes.
                         form.ShowDialog();
