@@ -28,6 +28,8 @@ namespace Vista_Tweaker
             // OptionsCheck sets notifyIcon1.Visible from RunBG, and FormClosing later uses that to
             // decide between hiding and closing.
             OptionsCheck();
+            // Ticks the boxes of the tweaks the registry already holds.
+            CheckTweaks();
 
             ds = new DataSet();
             ds.ReadXml(m_xmlPath);

@@ -12,10 +12,10 @@ namespace Vista_Tweaker
 	{
 		/// <summary>
 		/// Reads each tweak's current state from the registry and ticks the matching "En" or "Dis"
-		/// box, one block per tweak. Every key is opened with CreateSubKey, so a missing key is
-		/// created, not skipped, and the HKLM and HKCR keys need write access. A value that matches
-		/// neither expected state leaves both boxes as they were. A few tweaks store a missing
-		/// value as "3" in a ds table cell, not in a box.
+		/// box, one block per tweak. Keys whose mere existence is the setting are opened with
+		/// OpenSubKey; every other key with CreateSubKey, so a missing key is created, not
+		/// skipped, and the HKLM and HKCR keys need write access. A value that matches
+		/// neither expected state leaves both boxes as they were.
 		/// </summary>
 		private void CheckTweaks()
 		{
@@ -59,10 +59,9 @@ namespace Vista_Tweaker
 
 
 			//File Encrytion: SecretCenter
-			rk = Registry.ClassesRoot.CreateSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
-			// The state comes only from whether the key object exists, not from any value in it.
-			// Because CreateSubKey creates the key when it is missing, rk is non-null whenever
-			// that call succeeds, and the enabled box is then the one ticked.
+			rk = Registry.ClassesRoot.OpenSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
+			// The state comes only from whether the key exists, not from any value in it.
+			// OpenSubKey returns null when the key is missing.
 			try
 			{
 				if (rk != null)
@@ -81,7 +80,7 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 
@@ -91,16 +90,16 @@ namespace Vista_Tweaker
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
-				// NoFileSharing is a policy value: 1 means sharing is turned off, and here 1 ticks
-				// the enabled box. The box names follow the value, not the feature.
+				// NoFileSharing is a policy value: 1 means sharing is turned off, so 0 ticks the
+				// enabled box.
 				Object value = rk.GetValue("NoFileSharing");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						fileShareEnCheckBox.CheckState = CheckState.Checked;
 					}
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						fileShareDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -124,15 +123,15 @@ namespace Vista_Tweaker
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
-				// "Disabled" under the Peernet policy key: a value of 1 ticks the enabled box.
+				// "Disabled" under the Peernet policy key: a value of 0 ticks the enabled box.
 				Object value = rk.GetValue("Disabled");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						p2pEnCheckBox.CheckState = CheckState.Checked;
 					}
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						p2pDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -184,15 +183,15 @@ namespace Vista_Tweaker
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
-				// DisablePasswordSaving follows the same rule: 1 ticks the enabled box.
+				// DisablePasswordSaving follows the same rule: 0 ticks the enabled box.
 				Object value = rk.GetValue("DisablePasswordSaving");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						passwordSavingEnCheckBox.CheckState = CheckState.Checked;
 					}
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						passwordSavingDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -303,12 +302,9 @@ namespace Vista_Tweaker
 			try
 			{
 				Object value = rk.GetValue("Administrator");
-				// A missing Administrator value is recorded as "3" in table 3, column tweak4, and
-				// both boxes are left alone. ds and its table layout are outside this method; the
-				// index must already exist or the catch shows "Reading failed".
+				// A missing Administrator value leaves both boxes alone.
 				if (value == null)
 				{
-					ds.Tables[3].Rows[0]["tweak4"] = "3";
 				} 
 				else if(value.ToString() == "1")
 				{
@@ -548,12 +544,12 @@ namespace Vista_Tweaker
 				Object value = rk.GetValue("HideFileExt");
 				if (value != null)
 				{
-					// HideFileExt 1, meaning extensions are hidden, ticks the enabled box.
-					if(value.ToString() == "1")//hide
+					// HideFileExt 0, meaning extensions are shown, ticks the enabled box.
+					if(value.ToString() == "0")
 					{
 						shFileExtentionsEnCheckBox.CheckState = CheckState.Checked;
 					}
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						shFileExtentionsDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -578,12 +574,12 @@ namespace Vista_Tweaker
 				Object value = rk.GetValue("NoDesktop");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						shDesktopEnCheckBox.CheckState = CheckState.Checked;
 					}
 					
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						shDesktopDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -608,12 +604,12 @@ namespace Vista_Tweaker
 				Object value = rk.GetValue("HideIcons");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						shDesktopIconsEnCheckBox.CheckState = CheckState.Checked;
 					}
 					
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						shDesktopIconsDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -812,10 +808,10 @@ namespace Vista_Tweaker
 			rk = null;
 			
 			//Copy To
-			rk = Registry.ClassesRoot.CreateSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
+			rk = Registry.ClassesRoot.OpenSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
 		
-			// Like the SecretCenter block, these checks see the key only after CreateSubKey, so a
-			// successful call always ticks the enabled box.
+			// Like the SecretCenter block, these checks tick the enabled box only when the key
+			// exists.
 			try
 			{
 				if (rk != null)
@@ -834,12 +830,12 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 			
 			//Move to
-			rk = Registry.ClassesRoot.CreateSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB631-2971-11D1-A18C-00C04FD75D13}");
+			rk = Registry.ClassesRoot.OpenSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB631-2971-11D1-A18C-00C04FD75D13}");
 		
 			try
 			{
@@ -859,7 +855,7 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 
@@ -893,21 +889,16 @@ namespace Vista_Tweaker
 			rk = null;
 
 			//Flip 3D Folder
-			rk = Registry.ClassesRoot.CreateSubKey("Directory\\Background\\shellex\\Window Switcher");
-			if (rk == null) {Console.WriteLine(rk);}
+			rk = Registry.ClassesRoot.OpenSubKey("Directory\\Background\\shellex\\Window Switcher\\{3080F90E-D7AD-11D9-BD98-0000947B0257}");
 			try
 			{
-				Object value = rk.GetValue(null);
-				if (value != null)
+				if (rk != null)
 				{
-					if(value.ToString() != "")
-					{
-						flip3dContextEnCheckBox.CheckState = CheckState.Checked;
-					}
-					else if(value.ToString() == "")
-					{
-						flip3dContextDisCheckBox.CheckState = CheckState.Checked;
-					}
+					flip3dContextEnCheckBox.CheckState = CheckState.Checked;
+				}
+				else if(rk == null)
+				{
+					flip3dContextDisCheckBox.CheckState = CheckState.Checked;
 				}
 			}
 			catch (Exception e)
@@ -917,7 +908,7 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 
@@ -1019,12 +1010,12 @@ namespace Vista_Tweaker
 				Object value = rk.GetValue("Start_SearchFiles");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						spdStartMenuSearchEnCheckBox.CheckState = CheckState.Checked;
 					}
 					
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						spdStartMenuSearchDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -1107,11 +1098,9 @@ namespace Vista_Tweaker
 			try
 			{
 				Object value = rk.GetValue("Enabled");
+				// A missing TabbedBrowsing Enabled value leaves both boxes alone.
 				if (value == null)
 				{
-					// A missing TabbedBrowsing Enabled value is recorded as "3" in table 10,
-					// column tweak2.
-					ds.Tables[10].Rows[0]["tweak2"] = "3";
 				}
 				else if(value.ToString() == "1")
 				{
@@ -1142,12 +1131,12 @@ namespace Vista_Tweaker
 				Object value = rk.GetValue("NoSearchBox");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						ieSearchEnCheckBox.CheckState = CheckState.Checked;
 					}
 					
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						ieSearchDisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -1235,12 +1224,12 @@ namespace Vista_Tweaker
 				Object value = rk.GetValue("DisablePasswordCaching");
 				if (value != null)
 				{
-					if(value.ToString() == "1")
+					if(value.ToString() == "0")
 					{
 						passCachingIE7EnCheckBox.CheckState = CheckState.Checked;
 					}
 					
-					else if(value.ToString() == "0")
+					else if(value.ToString() == "1")
 					{
 						passCachingIE7DisCheckBox.CheckState = CheckState.Checked;
 					}
@@ -1289,51 +1278,16 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 			
-			//IE Popup again
-			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\New Windows");
-			if (rk == null) {Console.WriteLine(rk);}
-			try
-			{
-				// The same PopupMgr value is read a second time and stored in table 11, column
-				// tweak4: "1" for yes, "0" for no, "3" when missing. Any other text leaves the
-				// cell unchanged.
-				Object value = rk.GetValue("PopupMgr");
-				if (value == null)
-				{
-					ds.Tables[11].Rows[0]["tweak4"] = "3";
-				}
-				else if(value.ToString() == "yes")//yes/no
-				{
-					ds.Tables[11].Rows[0]["tweak4"] = "1";
-				}
-				
-				else if(value.ToString() == "no")//yes/no
-				{
-					ds.Tables[11].Rows[0]["tweak4"] = "0";
-				}
-			}
-			catch (Exception e)
-			{
-				Console.WriteLine(e.Message);
-				MessageBox.Show("Reading failed");
-			}
-			finally
-			{
-				rk.Close();
-			}
-			rk = null;
-
 			//Flip 3D Close Time
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
 				Object value = rk.GetValue("Max3DWindows");
+				// A missing value leaves both boxes alone. Otherwise only exactly 7 counts as
+				// enabled.
 				if (value == null)
 				{
-					// A missing value is recorded as "3" in table 13, column tweak1. Otherwise
-					// only exactly 7 counts as enabled.
-					ds.Tables[13].Rows[0]["tweak1"] = "3";
 				} 
 				else if(value.ToString() == "7")
 				{

@@ -230,9 +230,9 @@ namespace Vista_Tweaker
 				}
 			}
 			else if(Tweak=="0"){
-				// Code "0" opens the same key but deletes nothing. Only the console line runs
-				// inside the try.
-				rk=Registry.ClassesRoot.CreateSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
+				// Code "0" opens the same key only if it exists, so it is not created, and deletes
+				// nothing. Only the console line runs inside the try.
+				rk=Registry.ClassesRoot.OpenSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
 				if(rk!=null)
 				{
 					try
@@ -1489,15 +1489,13 @@ namespace Vista_Tweaker
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
-					// Codes "1" and "0" both write HideFileExt as 0, so both restore to the same
-					// state.
-					rk.SetValue("HideFileExt",0);
+					rk.SetValue("HideFileExt",1);
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("HideFileExt",0);
+						rk.SetValue("HideFileExt",1);
 					}
 					catch(Exception ex)
 					{
@@ -1572,14 +1570,13 @@ namespace Vista_Tweaker
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
-					// Codes "1" and "0" both write NoDesktop as 0.
-					rk.SetValue("NoDesktop",0);
+					rk.SetValue("NoDesktop",1);
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("NoDesktop",0);
+						rk.SetValue("NoDesktop",1);
 					}
 					catch(Exception ex)
 					{
@@ -2144,7 +2141,7 @@ namespace Vista_Tweaker
 				{
 					rk.SetValue(null,"Take Ownership");
 					rk.SetValue("NoWorkingDirectory","");
-					rk.DeleteValue(null);
+					rk.DeleteValue("");
 					rk.DeleteValue("NoWorkingDirectory");
 					rk.Close();
 				}		
@@ -2161,7 +2158,7 @@ namespace Vista_Tweaker
 				{
 					rk2.SetValue(null,ownshipMenuLabel.Text);
 					rk2.SetValue("IsolatedCommand",ownshipMenuLabel2.Text);
-					rk2.DeleteValue(null);
+					rk2.DeleteValue("");
 					rk2.DeleteValue("IsolatedCommand");
 					rk2.Close();
 				}						
@@ -2307,7 +2304,7 @@ namespace Vista_Tweaker
 					try
 					{
 						rk.SetValue("",cmdContextLabel.Text);
-						rk.DeleteValue(null);
+						rk.DeleteValue("");
 					}
 					catch(Exception ex)
 					{
@@ -3733,13 +3730,13 @@ namespace Vista_Tweaker
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
-					rk.SetValue("MenuShowDelay",1);
+					rk.SetValue("MenuShowDelay","400");
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("MenuShowDelay",1);
+						rk.SetValue("MenuShowDelay","400");
 					}
 					catch(Exception ex)
 					{
@@ -3862,6 +3859,471 @@ namespace Vista_Tweaker
 			}
 			rk=null;
 			Tweak=null;
+		}
+
+		/// <summary>
+		/// Applies the ticked boxes: each writes the code RestoreBackup reads for it into the blank
+		/// backup layout, RestoreBackup applies the file, and the file is blanked again. Unticked
+		/// pairs stay "" there, so RestoreBackup leaves them alone.
+		/// </summary>
+		private void ApplyTweaks()
+		{
+			string MyFile = Application.StartupPath + "\\cache\\BackupCache.xml";
+			ds = new DataSet();
+			ds.ReadXml(MyFile);
+
+			//System Security
+			if( uacOnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak1"] = "1";
+			}
+			if( uacOffCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak1"] = "2";
+			}
+			if( uacSafeCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak1"] = "3";
+			}
+			if( usbWriteProtectionEnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak2"] = "1";
+			}
+			if( usbWriteProtectionDisCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak2"] = "0";
+			}
+			if( secCenterEnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak3"] = "1";
+			}
+			if( secCenterDisCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak3"] = "0";
+			}
+			if( fileShareEnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak4"] = "1";
+			}
+			if( fileShareDisCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak4"] = "0";
+			}
+			if( p2pEnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak5"] = "1";
+			}
+			if( p2pDisCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak5"] = "0";
+			}
+			if( secureDesktopEnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak6"] = "1";
+			}
+			if( secureDesktopDisCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak6"] = "0";
+			}
+			if( passwordSavingEnCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak7"] = "1";
+			}
+			if( passwordSavingDisCheckBox.Checked == true)
+			{
+				ds.Tables[2].Rows[0]["tweak7"] = "0";
+			}
+
+			//System Misc
+			if( autoRebootEnCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak1"] = "1";
+			}
+			if( autoRebootDisCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak1"] = "0";
+			}
+			if( forceGlassEnCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak2"] = "1";
+			}
+			if( forceGlassDisCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak2"] = "0";
+			}
+			if( unloadDllEnCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak3"] = "1";
+			}
+			if( unloadDllDisCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak3"] = "0";
+			}
+			if( adminActnLoginEnCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak4"] = "1";
+			}
+			if( adminActnLoginDisCheckBox.Checked == true)
+			{
+				ds.Tables[3].Rows[0]["tweak4"] = "0";
+			}
+
+			//Explorer
+			if( hiddenFilesEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak1"] = "1";
+			}
+			if( hiddenFilesDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak1"] = "0";
+			}
+			if( superHiddenFilesEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak2"] = "1";
+			}
+			if( superHiddenFilesDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak2"] = "0";
+			}
+			if( fileTooltipsEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak3"] = "1";
+			}
+			if( fileTooltipsDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak3"] = "0";
+			}
+			if( explorerClassicEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak4"] = "1";
+			}
+			if( explorerClassicDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak4"] = "0";
+			}
+			if( tileViewCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak5"] = "1";
+			}
+			if( iconViewCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak5"] = "0";
+			}
+			if( spdDesktopProcessEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak6"] = "1";
+			}
+			if( spdDesktopProcessDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak6"] = "0";
+			}
+			if( dlRecentDocuHistoryEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak7"] = "1";
+			}
+			if( dlRecentDocuHistoryDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak7"] = "0";
+			}
+			if( shFileExtentionsEnCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak8"] = "1";
+			}
+			if( shFileExtentionsDisCheckBox.Checked == true)
+			{
+				ds.Tables[5].Rows[0]["tweak8"] = "0";
+			}
+
+			//Desktop
+			if( shDesktopEnCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak1"] = "1";
+			}
+			if( shDesktopDisCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak1"] = "0";
+			}
+			if( shDesktopIconsEnCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak2"] = "1";
+			}
+			if( shDesktopIconsDisCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak2"] = "0";
+			}
+			if( shBuildTagEnCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak3"] = "1";
+			}
+			if( shBuildTagDisCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak3"] = "0";
+			}
+			if( BaloonTipsEnCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak4"] = "1";
+			}
+			if( BaloonTipsDisCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak4"] = "0";
+			}
+			if( rmShortcutToEnCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak5"] = "1";
+			}
+			if( rmShortcutToDisCheckBox.Checked == true)
+			{
+				ds.Tables[6].Rows[0]["tweak5"] = "0";
+			}
+
+			//Context Menu
+			if( regUnregDllContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak1"] = "1";
+			}
+			if( regUnregDllContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak1"] = "0";
+			}
+			if( encryptDecryptContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak2"] = "1";
+			}
+			if( encryptDecryptContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak2"] = "0";
+			}
+			if( ownershipContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak3"] = "1";
+			}
+			if( ownershipContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak3"] = "0";
+			}
+			if( copyToContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak4"] = "1";
+			}
+			if( copyToContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak4"] = "0";
+			}
+			if( moveToContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak5"] = "1";
+			}
+			if( moveToContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak5"] = "0";
+			}
+			if( dosContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak6"] = "1";
+			}
+			if( dosContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak6"] = "0";
+			}
+			if( flip3dContextEnCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak7"] = "1";
+			}
+			if( flip3dContextDisCheckBox.Checked == true)
+			{
+				ds.Tables[7].Rows[0]["tweak7"] = "0";
+			}
+
+			//Start Menu
+			if( shRunStartMenuEnCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak1"] = "1";
+			}
+			if( shRunStartMenuDisCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak1"] = "0";
+			}
+			if( shPrintersStartMenuEnCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak2"] = "1";
+			}
+			if( shPrintersStartMenuDisCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak2"] = "0";
+			}
+			if( shFavoStartMenuEnCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak3"] = "1";
+			}
+			if( shFavoStartMenuDisCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak3"] = "0";
+			}
+			if( spdStartMenuSearchEnCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak4"] = "1";
+			}
+			if( spdStartMenuSearchDisCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak4"] = "0";
+			}
+			if( shAdminToolsStartMenuEnCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak5"] = "1";
+			}
+			if( shAdminToolsStartMenuDisCheckBox.Checked == true)
+			{
+				ds.Tables[8].Rows[0]["tweak5"] = "0";
+			}
+
+			//Internet Explorer
+			if( ieMenuTopEnCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak1"] = "1";
+			}
+			if( ieMenuTopDisCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak1"] = "0";
+			}
+			if( tabBrowsingEnCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak2"] = "1";
+			}
+			if( tabBrowsingDisCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak2"] = "0";
+			}
+			if( ieSearchEnCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak3"] = "1";
+			}
+			if( ieSearchDisCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak3"] = "0";
+			}
+			if( incDownloadEnCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak4"] = "1";
+			}
+			if( incDownloadDisCheckBox.Checked == true)
+			{
+				ds.Tables[10].Rows[0]["tweak4"] = "0";
+			}
+
+			//Internet Explorer - IE7
+			if( phisFilterEnCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak1"] = "1";
+			}
+			if( phisFilterDisCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak1"] = "0";
+			}
+			if( passCachingIE7EnCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak2"] = "1";
+			}
+			if( passCachingIE7DisCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak2"] = "0";
+			}
+			if( popupBlockerEnCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak3"] = "1";
+			}
+			if( popupBlockerDisCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak3"] = "0";
+			}
+			if( rstrZoneListEnCheckBox.Checked == true)
+			{
+				ds.Tables[11].Rows[0]["tweak4"] = "1";
+			}
+
+			//Performance
+			if( spdFlip3dEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak1"] = "1";
+			}
+			if( spdFlip3dDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak1"] = "0";
+			}
+			if( dmwSlowMotionEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak2"] = "1";
+			}
+			if( dmwSlowMotionDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak2"] = "0";
+			}
+			if( spdKernelEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak3"] = "1";
+			}
+			if( spdKernelDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak3"] = "0";
+			}
+			if( spdFifoBufferEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak4"] = "1";
+			}
+			if( spdFifoBufferDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak4"] = "0";
+			}
+			if( spdForegroundAppsEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak5"] = "1";
+			}
+			if( spdForegroundAppsDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak5"] = "0";
+			}
+			if( spdStartMenuEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak6"] = "1";
+			}
+			if( spdStartMenuDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak6"] = "0";
+			}
+			if( spdBootEnCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak7"] = "1";
+			}
+			if( spdBootDisCheckBox.Checked == true)
+			{
+				ds.Tables[13].Rows[0]["tweak7"] = "0";
+			}
+
+			ds.WriteXml(MyFile);
+			RestoreBackup(MyFile);
+			e_num = 1;
+			CleanXmlCache(MyFile);
+
+			//Delete URL history: its slot has no action in RestoreBackup, so it is done here.
+			if( dltUrlHistoryCheckBox.Checked == true)
+			{
+				RegistryKey rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\TypedURLs");
+				try
+				{
+					foreach(string name in rk.GetValueNames())
+					{
+						rk.DeleteValue(name);
+					}
+				}
+				catch(Exception ex)
+				{
+					Console.WriteLine(ex.Message);
+					MessageBox.Show("Delete URL history failed");
+				}
+				finally
+				{
+					rk.Close();
+				}
+			}
 		}
 	}
 }
