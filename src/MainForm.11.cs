@@ -162,6 +162,14 @@ namespace Vista_Tweaker
             {
                 forceGlassDisCheckBox.CheckState = CheckState.Unchecked;
             }
+            if (unloadDllEnCheckBox.Checked)
+            {
+                unloadDllEnCheckBox.CheckState = CheckState.Unchecked;
+            }
+            if (unloadDllDisCheckBox.Checked)
+            {
+                unloadDllDisCheckBox.CheckState = CheckState.Unchecked;
+            }
             if (adminActnLoginEnCheckBox.Checked)
             {
                 adminActnLoginEnCheckBox.CheckState = CheckState.Unchecked;
@@ -375,6 +383,10 @@ namespace Vista_Tweaker
             if (popupBlockerDisCheckBox.Checked)
             {
                 popupBlockerDisCheckBox.CheckState = CheckState.Unchecked;
+            }
+            if (rstrZoneListEnCheckBox.Checked)
+            {
+                rstrZoneListEnCheckBox.CheckState = CheckState.Unchecked;
             }
             if (spdFlip3dEnCheckBox.Checked)
             {

@@ -628,18 +628,16 @@ namespace Vista_Tweaker
                 spdFlip3dDisCheckBox.CheckState = CheckState.Checked;
             }
             tweakval = null;
-            // This entry writes to only one checkbox, twice in each branch. Only the second
-            // assignment in each branch decides the state it ends in.
             tweakval = (string)dr["tweak2"];
             if (tweakval == "1")
             {
                 dmwSlowMotionEnCheckBox.CheckState = CheckState.Checked;
-                dmwSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
+                dmwSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
             }
             else if (tweakval == "0")
             {
                 dmwSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
-                dmwSlowMotionEnCheckBox.CheckState = CheckState.Checked;
+                dmwSlowMotionDisCheckBox.CheckState = CheckState.Checked;
             }
             tweakval = null;
             tweakval = (string)dr["tweak3"];

@@ -14,12 +14,13 @@ namespace Vista_Tweaker
 		/// <summary>
 		/// Copies the state of each paired Enable/Disable checkbox into the cached settings file,
 		/// then lets the user save a copy of it under a chosen name. Each tweak is written as a
-		/// string flag in row 0 of a table chosen by index. An unchecked pair leaves whatever value
-		/// the cache already held.
+		/// string flag in row 0 of a table chosen by index. The cache is blanked first, so an
+		/// unchecked pair is saved empty and loads as no change.
 		/// </summary>
 		private void SaveTweaks()
 		{
 			this.s_xmlPath = Application.StartupPath + @"\cache\SaveLoad.xml";
+			CleanXmlCache(s_xmlPath);
 			ds = new DataSet();
 			// ReadXml throws if the cache file is missing or malformed. Tables are found by
 			// position, so Tables[1], Tables[2] and so on depend on the order of the elements in
@@ -27,14 +28,14 @@ namespace Vista_Tweaker
 			// not written by this method.
 			ds.ReadXml(s_xmlPath);
 
-			// tweak1 here has three states: off = "1", on = "2", safe = "3". If more than one box
+			// tweak1 here has three states: on = "1", off = "2", safe = "3". If more than one box
 			// is checked, the later test wins, so safe overrides on, which overrides off.
 			if( uacOffCheckBox.Checked == true)
 			{
 				// Every table written below needs at least one row and the named column. Otherwise
 				// Rows[0] or the column lookup throws, and the file keeps only the writes made
 				// before that point.
-				ds.Tables[1].Rows[0]["tweak1"] = "1";
+				ds.Tables[1].Rows[0]["tweak1"] = "2";
 				// Each write saves the whole DataSet, so the file ends up the same as one write
 				// after all the assignments. If an exception occurs partway through, the file is
 				// left holding only the assignments up to that point.
@@ -42,7 +43,7 @@ namespace Vista_Tweaker
 			}
 			if( uacOnCheckBox.Checked == true)
 			{
-				ds.Tables[1].Rows[0]["tweak1"] = "2";
+				ds.Tables[1].Rows[0]["tweak1"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( uacSafeCheckBox.Checked == true)
@@ -258,22 +259,22 @@ namespace Vista_Tweaker
 			//DESKTOP
 			if( rmShortcutToEnCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak1"] = "1";
+				ds.Tables[5].Rows[0]["tweak5"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( rmShortcutToDisCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak1"] = "0";
+				ds.Tables[5].Rows[0]["tweak5"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( BaloonTipsEnCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak2"] = "1";
+				ds.Tables[5].Rows[0]["tweak4"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( BaloonTipsDisCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak2"] = "0";
+				ds.Tables[5].Rows[0]["tweak4"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( shBuildTagEnCheckBox.Checked == true)
@@ -288,22 +289,22 @@ namespace Vista_Tweaker
 			}
 			if( shDesktopIconsEnCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak4"] = "1";
+				ds.Tables[5].Rows[0]["tweak2"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( shDesktopIconsDisCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak4"] = "0";
+				ds.Tables[5].Rows[0]["tweak2"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( shDesktopEnCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak5"] = "1";
+				ds.Tables[5].Rows[0]["tweak1"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( shDesktopDisCheckBox.Checked == true)
 			{
-				ds.Tables[5].Rows[0]["tweak5"] = "0";
+				ds.Tables[5].Rows[0]["tweak1"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 
@@ -475,8 +476,7 @@ namespace Vista_Tweaker
 				ds.Tables[9].Rows[0]["tweak4"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
-			// This one has only a single box, so only "1" is ever written. Unchecking it does not
-			// reset a "1" already in the cache.
+			// This one has only a single box, so only "1" is ever written.
 			if( dltUrlHistoryCheckBox.Checked == true)
 			{
 				ds.Tables[9].Rows[0]["tweak5"] = "1";
@@ -515,8 +515,7 @@ namespace Vista_Tweaker
 				ds.Tables[10].Rows[0]["tweak3"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
-			// This also has a single box with no "0" counterpart, so a previous "1" stays in the
-			// cache.
+			// This also has a single box with no "0" counterpart.
 			if( rstrZoneListEnCheckBox.Checked == true)
 			{
 				ds.Tables[10].Rows[0]["tweak4"] = "1";
@@ -536,52 +535,52 @@ namespace Vista_Tweaker
 			}
 			if( spdKernelEnCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak2"] = "1";
+				ds.Tables[12].Rows[0]["tweak3"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdKernelDisCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak2"] = "0";
+				ds.Tables[12].Rows[0]["tweak3"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdFifoBufferEnCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak3"] = "1";
+				ds.Tables[12].Rows[0]["tweak4"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdFifoBufferDisCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak3"] = "0";
+				ds.Tables[12].Rows[0]["tweak4"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdForegroundAppsEnCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak4"] = "1";
+				ds.Tables[12].Rows[0]["tweak5"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdForegroundAppsDisCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak4"] = "0";
+				ds.Tables[12].Rows[0]["tweak5"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdStartMenuEnCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak5"] = "1";
+				ds.Tables[12].Rows[0]["tweak6"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdStartMenuDisCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak5"] = "0";
+				ds.Tables[12].Rows[0]["tweak6"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( dmwSlowMotionEnCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak6"] = "1";
+				ds.Tables[12].Rows[0]["tweak2"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( dmwSlowMotionDisCheckBox.Checked == true)
 			{
-				ds.Tables[12].Rows[0]["tweak6"] = "0";
+				ds.Tables[12].Rows[0]["tweak2"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
 			if( spdBootEnCheckBox.Checked == true)
@@ -624,8 +623,8 @@ namespace Vista_Tweaker
                 // as written above.
                 System.IO.File.Copy(CopySource, CopyDestination);
 
-                // The cache is cleaned only after a successful copy. Cancelling the dialog, or a
-                // failed copy, leaves the freshly written values in SaveLoad.xml.
+                // The cache is cleaned again after a successful copy. A cancelled dialog leaves
+                // the values in SaveLoad.xml until the next save blanks them at its start.
                 CleanXmlCache(CopySource);
             }
             }

@@ -77,8 +77,9 @@ namespace Vista_Tweaker
 					// throws, the file still holds everything recorded before it.
 					ds.WriteXml(MyFile);
 					
-					// Codes written for each setting: "1" on, "0" off, "3" value missing. Any
-					// unrecognised value leaves the column as it already was in the cache.
+					// Codes written for each setting: "1" on, "0" off ("2" for UAC), "3" value missing
+					// where RestoreBackup has a "3" branch ("0" otherwise). Any unrecognised value
+					// leaves the column as it already was in the cache.
 					RegistryKey myKey;
 					myKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 					if (myKey == null) {
@@ -113,7 +114,7 @@ namespace Vista_Tweaker
 							}
 						}
 						else if (result4.ToString() == "0") {
-							ds.Tables[2].Rows[0]["tweak1"] = "0";
+							ds.Tables[2].Rows[0]["tweak1"] = "2";
 							ds.WriteXml(MyFile);
 						}
 					}
@@ -159,9 +160,8 @@ namespace Vista_Tweaker
 					}
 					myKey = null;
 					// The result is recorded only from whether a key object came back, not from
-					// any value inside it. Opening with CreateSubKey also creates the key if it is
-					// missing.
-					myKey = Registry.ClassesRoot.CreateSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
+					// any value inside it. OpenSubKey returns null when the key is missing.
+					myKey = Registry.ClassesRoot.OpenSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
 					try
 					{
 						if (myKey != null) {
@@ -178,7 +178,7 @@ namespace Vista_Tweaker
 						Console.WriteLine(e.Message);
 						MessageBox.Show("Reading failed");
 					}
-					finally {myKey.Close();}
+					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
 					
 					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Network");
@@ -659,11 +659,11 @@ namespace Vista_Tweaker
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "1") {
-							ds.Tables[5].Rows[0]["tweak8"] = "1";
+							ds.Tables[5].Rows[0]["tweak8"] = "0";
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "0") {
-							ds.Tables[5].Rows[0]["tweak8"] = "0";
+							ds.Tables[5].Rows[0]["tweak8"] = "1";
 							ds.WriteXml(MyFile);
 						}
 					}
@@ -873,7 +873,7 @@ namespace Vista_Tweaker
 						object result;
 						result = myKey.GetValue(null);
 						if (result == null) {
-							ds.Tables[7].Rows[0]["tweak3"] = "3";
+							ds.Tables[7].Rows[0]["tweak3"] = "0";
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() != "") {
@@ -892,7 +892,7 @@ namespace Vista_Tweaker
 					}
 					finally {myKey.Close();}
 					myKey = null;
-					myKey = Registry.ClassesRoot.CreateSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
+					myKey = Registry.ClassesRoot.OpenSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
 					try
 					{
 						if (myKey != null) {
@@ -909,9 +909,9 @@ namespace Vista_Tweaker
 						Console.WriteLine(e.Message);
 						MessageBox.Show("Reading failed");
 					}
-					finally {myKey.Close();}
+					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
-					myKey = Registry.ClassesRoot.CreateSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB631-2971-11D1-A18C-00C04FD75D13}");
+					myKey = Registry.ClassesRoot.OpenSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB631-2971-11D1-A18C-00C04FD75D13}");
 					try
 					{
 						if (myKey != null) {
@@ -928,7 +928,7 @@ namespace Vista_Tweaker
 						Console.WriteLine(e.Message);
 						MessageBox.Show("Reading failed");
 					}
-					finally {myKey.Close();}
+					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
 					myKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes\\Folder\\shell\\CMD SHELL :>\\command");
 					if (myKey == null) {Console.WriteLine(myKey);}
@@ -937,7 +937,7 @@ namespace Vista_Tweaker
 						object result;
 						result = myKey.GetValue(null);
 						if (result == null) {
-							ds.Tables[7].Rows[0]["tweak6"] = "3";
+							ds.Tables[7].Rows[0]["tweak6"] = "0";
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() != "") {
@@ -956,21 +956,14 @@ namespace Vista_Tweaker
 					}
 					finally {myKey.Close();}
 					myKey = null;
-					myKey = Registry.ClassesRoot.CreateSubKey("Directory\\Background\\shellex\\Window Switcher");
-					if (myKey == null) {Console.WriteLine(myKey);}
+					myKey = Registry.ClassesRoot.OpenSubKey("Directory\\Background\\shellex\\Window Switcher\\{3080F90E-D7AD-11D9-BD98-0000947B0257}");
 					try
 					{
-						object result;
-						result = myKey.GetValue(null);
-						if (result == null) {
-							ds.Tables[7].Rows[0]["tweak7"] = "3";
-							ds.WriteXml(MyFile);
-						}
-						else if (result.ToString() != "") {
+						if (myKey != null) {
 							ds.Tables[7].Rows[0]["tweak7"] = "1";
 							ds.WriteXml(MyFile);
 						}
-						else if (result.ToString() == "") {
+						else if (myKey == null) {
 							ds.Tables[7].Rows[0]["tweak7"] = "0";
 							ds.WriteXml(MyFile);
 						}
@@ -980,7 +973,7 @@ namespace Vista_Tweaker
 						Console.WriteLine(e.Message);
 						MessageBox.Show("Reading Failed");
 					}
-					finally {myKey.Close();}
+					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
 					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
 					if (myKey == null) {Console.WriteLine(myKey);}
@@ -1071,11 +1064,11 @@ namespace Vista_Tweaker
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "1") {
-							ds.Tables[8].Rows[0]["tweak4"] = "1";
+							ds.Tables[8].Rows[0]["tweak4"] = "0";
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "0") {
-							ds.Tables[8].Rows[0]["tweak4"] = "0";
+							ds.Tables[8].Rows[0]["tweak4"] = "1";
 							ds.WriteXml(MyFile);
 						}
 					}
@@ -1282,8 +1275,7 @@ namespace Vista_Tweaker
 						result = myKey.GetValue("PopupMgr");
 						if (result == null) {
 							ds.Tables[11].Rows[0]["tweak3"] = "3";
-							// The value is compared as text, "yes" or "no". The same PopupMgr
-							// value is read again below and stored as tweak4 as well.
+							// The value is compared as text, "yes" or "no".
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "yes") {
@@ -1302,32 +1294,6 @@ namespace Vista_Tweaker
 					}
 					finally {myKey.Close();}
 					myKey = null;
-					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Internet Explorer\\New Windows");
-					if (myKey == null) {Console.WriteLine(myKey);}
-					try
-					{
-						object result;
-						result = myKey.GetValue("PopupMgr");
-						if (result == null) {
-							ds.Tables[11].Rows[0]["tweak4"] = "3";
-							ds.WriteXml(MyFile);
-						}
-						else if (result.ToString() == "yes") {
-							ds.Tables[11].Rows[0]["tweak4"] = "1";
-							ds.WriteXml(MyFile);
-						}
-						else if (result.ToString() == "no") {
-							ds.Tables[11].Rows[0]["tweak4"] = "0";
-							ds.WriteXml(MyFile);
-						}
-					}
-					catch(Exception e)
-					{
-						Console.WriteLine(e.Message);
-						MessageBox.Show("Reading failed");
-					}
-					finally {myKey.Close();}
-					myKey = null;
 					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 					if (myKey == null) {Console.WriteLine(myKey);}
 					try
@@ -1335,7 +1301,7 @@ namespace Vista_Tweaker
 						object result;
 						result = myKey.GetValue("Max3DWindows");
 						if (result == null) {
-							ds.Tables[13].Rows[0]["tweak1"] = "3";
+							ds.Tables[13].Rows[0]["tweak1"] = "0";
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "7") {
@@ -1361,7 +1327,7 @@ namespace Vista_Tweaker
 						object result;
 						result = myKey.GetValue("AnimationsShiftKey");
 						if (result == null) {
-							ds.Tables[13].Rows[0]["tweak2"] = "3";
+							ds.Tables[13].Rows[0]["tweak2"] = "0";
 							ds.WriteXml(MyFile);
 						}
 						else if (result.ToString() == "1") {
