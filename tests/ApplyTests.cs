@@ -1,0 +1,72 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace Vista_Tweaker.Tests
+{
+    /// <summary>The toolbar's Apply, and the boxes ticked at start from the registry.</summary>
+    public class ApplyTests
+    {
+        const string StoragePolicies = @"SYSTEM\CurrentControlSet\Control\StorageDevicePolicies";
+        const string Control = @"SYSTEM\CurrentControlSet\Control";
+        const string Uac = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System";
+        const string Advanced = @"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced";
+        const string TypedUrls = @"Software\Microsoft\Internet Explorer\TypedURLs";
+
+        static object Value(RegistryKey hive, string key, string name)
+        {
+            using (RegistryKey k = hive.OpenSubKey(key))
+                return k == null ? null : k.GetValue(name);
+        }
+
+        [Fact]
+        public void ApplyWritesOnlyTheTickedTweaksAndBlanksTheCache()
+        {
+            using (MainForm form = Harness.Start())
+            {
+                using (RegistryKey k = Registry.CurrentUser.CreateSubKey(TypedUrls))
+                    k.SetValue("url1", "http://example.com/");
+                Harness.Tick(form, "usbWriteProtectionEnCheckBox", "hiddenFilesDisCheckBox", "uacSafeCheckBox", "spdBootEnCheckBox", "dltUrlHistoryCheckBox");
+                Harness.Click(form, "applyTweaksButton");
+
+                Assert.Equal(1, Value(Registry.LocalMachine, StoragePolicies, "WriteProtect"));
+                Assert.Equal(2, Value(Registry.CurrentUser, Advanced, "Hidden"));
+                Assert.Equal(1, Value(Registry.LocalMachine, Uac, "EnableLUA"));
+                Assert.Equal(0, Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorUser"));
+                Assert.Equal(0, Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorAdmin"));
+                Assert.Equal(1000, Value(Registry.LocalMachine, Control, "WaitToKillServiceTimeout"));
+                Assert.Null(Value(Registry.CurrentUser, Advanced, "SuperHidden"));
+                Assert.Empty(Registry.CurrentUser.OpenSubKey(TypedUrls).GetValueNames());
+                Assert.Equal(new[] { "There are no registry backups made yet. Create a backup now ?", "Tweaks Applied" }, Harness.Messages);
+                Assert.DoesNotMatch(@"<tweak\d>", File.ReadAllText(Path.Combine(Harness.Program, "cache", "BackupCache.xml")));
+            }
+        }
+
+        [Fact]
+        public void StartTicksTheBoxesOfTweaksTheRegistryHolds()
+        {
+            Harness.Reset(Harness.EnglishFile);
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(StoragePolicies))
+                k.SetValue("WriteProtect", 1);
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Advanced))
+                k.SetValue("Hidden", 2);
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Control))
+                k.SetValue("WaitToKillServiceTimeout", 1000);
+            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Uac))
+                k.SetValue("EnableLUA", 1);
+
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Assert.True(Harness.Get<CheckBox>(form, "usbWriteProtectionEnCheckBox").Checked);
+                Assert.True(Harness.Get<CheckBox>(form, "hiddenFilesDisCheckBox").Checked);
+                Assert.True(Harness.Get<CheckBox>(form, "spdBootEnCheckBox").Checked);
+                Assert.False(Harness.Get<CheckBox>(form, "spdBootDisCheckBox").Checked);
+                Assert.False(Harness.Get<CheckBox>(form, "uacSafeCheckBox").Checked);
+                Assert.DoesNotContain(Harness.Messages, m => m.StartsWith("Reading", StringComparison.OrdinalIgnoreCase));
+            }
+        }
+    }
+}
