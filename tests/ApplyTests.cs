@@ -15,12 +15,6 @@ namespace Vista_Tweaker.Tests
         const string Advanced = @"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced";
         const string TypedUrls = @"Software\Microsoft\Internet Explorer\TypedURLs";
 
-        static object Value(RegistryKey hive, string key, string name)
-        {
-            using (RegistryKey k = hive.OpenSubKey(key))
-                return k == null ? null : k.GetValue(name);
-        }
-
         [Fact]
         public void ApplyWritesOnlyTheTickedTweaksAndBlanksTheCache()
         {
@@ -31,13 +25,13 @@ namespace Vista_Tweaker.Tests
                 Harness.Tick(form, "usbWriteProtectionEnCheckBox", "hiddenFilesDisCheckBox", "uacSafeCheckBox", "spdBootEnCheckBox", "dltUrlHistoryCheckBox");
                 Harness.Click(form, "applyTweaksButton");
 
-                Assert.Equal(1, Value(Registry.LocalMachine, StoragePolicies, "WriteProtect"));
-                Assert.Equal(2, Value(Registry.CurrentUser, Advanced, "Hidden"));
-                Assert.Equal(1, Value(Registry.LocalMachine, Uac, "EnableLUA"));
-                Assert.Equal(0, Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorUser"));
-                Assert.Equal(0, Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorAdmin"));
-                Assert.Equal(1000, Value(Registry.LocalMachine, Control, "WaitToKillServiceTimeout"));
-                Assert.Null(Value(Registry.CurrentUser, Advanced, "SuperHidden"));
+                Assert.Equal(1, Harness.Value(Registry.LocalMachine, StoragePolicies, "WriteProtect"));
+                Assert.Equal(2, Harness.Value(Registry.CurrentUser, Advanced, "Hidden"));
+                Assert.Equal(1, Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
+                Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorUser"));
+                Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorAdmin"));
+                Assert.Equal(1000, Harness.Value(Registry.LocalMachine, Control, "WaitToKillServiceTimeout"));
+                Assert.Null(Harness.Value(Registry.CurrentUser, Advanced, "SuperHidden"));
                 Assert.Empty(Registry.CurrentUser.OpenSubKey(TypedUrls).GetValueNames());
                 Assert.Equal(new[] { "There are no registry backups made yet. Create a backup now ?", "Tweaks Applied" }, Harness.Messages);
                 Assert.DoesNotMatch(@"<tweak\d>", File.ReadAllText(Path.Combine(Harness.Program, "cache", "BackupCache.xml")));

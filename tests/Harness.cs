@@ -124,6 +124,13 @@ namespace Vista_Tweaker.Tests
             throw new MissingFieldException(o.GetType().Name, name);
         }
 
+        /// <summary>A registry value, or null where the key or the value is missing.</summary>
+        public static object Value(RegistryKey hive, string key, string name)
+        {
+            using (RegistryKey k = hive.OpenSubKey(key))
+                return k == null ? null : k.GetValue(name);
+        }
+
         public static T Get<T>(object o, string name)
         {
             return (T)Get(o, name);

@@ -29,12 +29,6 @@ namespace Vista_Tweaker.Tests
         const string Flip3dMenu = @"Directory\Background\shellex\Window Switcher\{3080F90E-D7AD-11D9-BD98-0000947B0257}";
         const string SecurityCenter = @"CLSID\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}";
 
-        static object Value(RegistryKey hive, string key, string name)
-        {
-            using (RegistryKey k = hive.OpenSubKey(key))
-                return k == null ? null : k.GetValue(name);
-        }
-
         static void Set(RegistryKey hive, string key, string name, object value)
         {
             using (RegistryKey k = hive.CreateSubKey(key))
@@ -112,7 +106,7 @@ namespace Vista_Tweaker.Tests
                     "spdStartMenuEnCheckBox", "ownershipContextEnCheckBox", "dosContextEnCheckBox", "spdFlip3dEnCheckBox", "dmwSlowMotionEnCheckBox",
                     "copyToContextEnCheckBox", "moveToContextEnCheckBox", "flip3dContextEnCheckBox");
                 Harness.Click(form, "applyTweaksButton");
-                Assert.Equal(1, Value(Registry.LocalMachine, Uac, "EnableLUA"));
+                Assert.Equal(1, Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
                 Assert.NotNull(Registry.ClassesRoot.OpenSubKey(Flip3dMenu));
 
                 Harness.Get<ListView>(form, "backupListView").Items[0].Selected = true;
@@ -120,18 +114,24 @@ namespace Vista_Tweaker.Tests
                 Harness.Click(form, "restoreBackupBtn");
 
                 Assert.Equal("Restored Completely!", Harness.Messages.Last());
-                Assert.Equal(0, Value(Registry.LocalMachine, Uac, "EnableLUA"));
-                Assert.Equal(new object[] { 1, 1, 1, "400" }, new[] { Value(Registry.CurrentUser, Advanced, "Start_SearchFiles"),
-                    Value(Registry.CurrentUser, Advanced, "HideFileExt"), Value(Registry.CurrentUser, Advanced, "NoDesktop"),
-                    Value(Registry.CurrentUser, Desktop, "MenuShowDelay") });
-                Assert.Null(Value(Registry.ClassesRoot, @"*\shell\runas", null));
-                Assert.Null(Value(Registry.LocalMachine, @"SOFTWARE\Classes\Folder\shell\CMD SHELL :>\command", null));
-                Assert.Null(Value(Registry.CurrentUser, Dwm, "Max3DWindows"));
-                Assert.Null(Value(Registry.CurrentUser, Dwm, "AnimationsShiftKey"));
+                Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
+                Assert.Equal(new object[] { 1, 1, 1, "400" }, new[] { Harness.Value(Registry.CurrentUser, Advanced, "Start_SearchFiles"),
+                    Harness.Value(Registry.CurrentUser, Advanced, "HideFileExt"), Harness.Value(Registry.CurrentUser, Advanced, "NoDesktop"),
+                    Harness.Value(Registry.CurrentUser, Desktop, "MenuShowDelay") });
+                Assert.Null(Harness.Value(Registry.ClassesRoot, @"*\shell\runas", null));
+                Assert.Null(Harness.Value(Registry.LocalMachine, @"SOFTWARE\Classes\Folder\shell\CMD SHELL :>\command", null));
+                Assert.Null(Harness.Value(Registry.CurrentUser, Dwm, "Max3DWindows"));
+                Assert.Null(Harness.Value(Registry.CurrentUser, Dwm, "AnimationsShiftKey"));
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(CopyTo));
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(MoveTo));
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(Flip3dMenu));
                 Assert.False(Ticked(form, "rstrZoneListEnCheckBox"));
+
+                ListView backups = Harness.Get<ListView>(form, "backupListView");
+                backups.Items[0].Selected = true;
+                Harness.Click(form, "deleteBackupBtn");
+                Assert.False(File.Exists(Path.Combine(Harness.Program, "backup", "before.xml")));
+                Assert.Empty(backups.Items);
             }
         }
 
