@@ -14,6 +14,10 @@ namespace Vista_Tweaker.Tests
                 Assert.True(Harness.Get<WebBrowser>(form, "webBrowser1").Visible);
                 Assert.False(Harness.Get<TabControl>(form, "systemTabControl").Visible);
                 Assert.Equal("Welcome", Harness.Get<Label>(form, "bannerTitle").Text);
+                // Captions from the first and the last table that Language() reads.
+                Assert.Equal("Security", Harness.Get<TabPage>(form, "systemSecurityTp").Text);
+                Assert.Equal("User Account Control (UAC)", Harness.Get<Label>(form, "label1").Text);
+                Assert.Equal("Disable", Harness.Get<CheckBox>(form, "tweakMessageDisCheckBox").Text);
                 Assert.Contains("There are no registry backups made yet. Create a backup now ?", Harness.Messages);
             }
         }
