@@ -54,9 +54,8 @@ namespace Vista_Tweaker
 				if (NameBox.Text == "")
 				{
 					System.Windows.Forms.MessageBox.Show("Insert Name");
-					// The second answer is not read: after the prompt the method returns, so an
-					// empty name never produces a backup and the user has to start again.
-					dialogResult = BackupNameForm.ShowDialog();
+					// The name is asked again, and the name given then makes the backup.
+					BackupTweaks();
 					return;
 				}
 				if (NameBox.Text != "")

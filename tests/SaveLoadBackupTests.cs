@@ -94,12 +94,14 @@ namespace Vista_Tweaker.Tests
                 Set(Registry.CurrentUser, Desktop, "MenuShowDelay", "400");
                 Set(Registry.CurrentUser, @"Software\Microsoft\Internet Explorer\New Windows", "PopupMgr", "yes");
                 Harness.Click(form, "backupButton");
+                int asked = 0;
                 Harness.OnDialog = f =>
                 {
-                    f.Controls.OfType<TextBox>().Single().Text = "before";
+                    f.Controls.OfType<TextBox>().Single().Text = asked++ == 0 ? "" : "retry";
                     Harness.Raise(f.Controls.OfType<Button>().Single(), "OnClick");
                 };
                 Harness.Click(form, "backupBtn");
+                Assert.Equal(new[] { "Insert Name", "retry.xml" }, new[] { Harness.Messages.Last(), Harness.Get<ListView>(form, "backupListView").Items[0].Text });
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(SecurityCenter));
 
                 Harness.Tick(form, "uacOnCheckBox", "spdStartMenuSearchEnCheckBox", "shFileExtentionsEnCheckBox", "shDesktopEnCheckBox",
@@ -130,7 +132,7 @@ namespace Vista_Tweaker.Tests
                 ListView backups = Harness.Get<ListView>(form, "backupListView");
                 backups.Items[0].Selected = true;
                 Harness.Click(form, "deleteBackupBtn");
-                Assert.False(File.Exists(Path.Combine(Harness.Program, "backup", "before.xml")));
+                Assert.False(File.Exists(Path.Combine(Harness.Program, "backup", "retry.xml")));
                 Assert.Empty(backups.Items);
             }
         }
