@@ -230,14 +230,13 @@ namespace Vista_Tweaker
 				}
 			}
 			else if(Tweak=="0"){
-				// Code "0" opens the same key only if it exists, so it is not created, and deletes
-				// nothing. Only the console line runs inside the try.
+				// Code "0" opens the same key only if it exists, so it is not created, and deletes it.
 				rk=Registry.ClassesRoot.OpenSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
 				if(rk!=null)
 				{
 					try
 					{
-						Console.WriteLine(rk);
+						Registry.ClassesRoot.DeleteSubKeyTree("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
 					}
 					catch(Exception ex)
 					{

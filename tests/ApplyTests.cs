@@ -14,6 +14,7 @@ namespace Vista_Tweaker.Tests
         const string Uac = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System";
         const string Advanced = @"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced";
         const string TypedUrls = @"Software\Microsoft\Internet Explorer\TypedURLs";
+        const string SecurityCenter = @"CLSID\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}";
 
         [Fact]
         public void ApplyWritesOnlyTheTickedTweaksAndBlanksTheCache()
@@ -22,7 +23,9 @@ namespace Vista_Tweaker.Tests
             {
                 using (RegistryKey k = Registry.CurrentUser.CreateSubKey(TypedUrls))
                     k.SetValue("url1", "http://example.com/");
-                Harness.Tick(form, "usbWriteProtectionEnCheckBox", "hiddenFilesDisCheckBox", "uacSafeCheckBox", "spdBootEnCheckBox", "dltUrlHistoryCheckBox");
+                Registry.ClassesRoot.CreateSubKey(SecurityCenter).Close();
+                Harness.Tick(form, "usbWriteProtectionEnCheckBox", "hiddenFilesDisCheckBox", "uacSafeCheckBox", "spdBootEnCheckBox", "dltUrlHistoryCheckBox",
+                    "secCenterDisCheckBox");
                 Harness.Click(form, "applyTweaksButton");
 
                 Assert.Equal(1, Harness.Value(Registry.LocalMachine, StoragePolicies, "WriteProtect"));
@@ -33,8 +36,14 @@ namespace Vista_Tweaker.Tests
                 Assert.Equal(1000, Harness.Value(Registry.LocalMachine, Control, "WaitToKillServiceTimeout"));
                 Assert.Null(Harness.Value(Registry.CurrentUser, Advanced, "SuperHidden"));
                 Assert.Empty(Registry.CurrentUser.OpenSubKey(TypedUrls).GetValueNames());
+                Assert.Null(Registry.ClassesRoot.OpenSubKey(SecurityCenter));
                 Assert.Equal(new[] { "There are no registry backups made yet. Create a backup now ?", "Tweaks Applied" }, Harness.Messages);
                 Assert.DoesNotMatch(@"<tweak\d>", File.ReadAllText(Path.Combine(Harness.Program, "cache", "BackupCache.xml")));
+            }
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Assert.True(Harness.Get<CheckBox>(form, "secCenterDisCheckBox").Checked);
             }
         }
 
