@@ -12,12 +12,11 @@ namespace Vista_Tweaker
 	{
 
 		/// <summary>
-		/// Copies the state of each paired Enable/Disable checkbox into the cached settings file,
-		/// then lets the user save a copy of it under a chosen name. Each tweak is written as a
-		/// string flag in row 0 of a table chosen by index. The cache is blanked first, so an
-		/// unchecked pair is saved empty and loads as no change.
+		/// Copies the state of each paired Enable/Disable checkbox into the cached settings file.
+		/// Each tweak is written as a string flag in row 0 of a table chosen by index. The cache
+		/// is blanked first, so an unchecked pair is saved empty and loads as no change.
 		/// </summary>
-		private void SaveTweaks()
+		private void WriteTweakList()
 		{
 			this.s_xmlPath = Application.StartupPath + @"\cache\SaveLoad.xml";
 			CleanXmlCache(s_xmlPath);
@@ -594,7 +593,16 @@ namespace Vista_Tweaker
 				ds.WriteXml(s_xmlPath);
 			}
 
-           // This checks the cache file again before offering the save. ReadXml above would
+		}
+
+		/// <summary>
+		/// Writes the ticked boxes into the cached settings file, then lets the user save a copy
+		/// of it under a chosen name.
+		/// </summary>
+		private void SaveTweaks()
+		{
+			WriteTweakList();
+           // This checks the cache file again before offering the save. ReadXml in WriteTweakList would
            // already have thrown if the file were absent at the start.
            if (File.Exists(Application.StartupPath + @"\cache\SaveLoad.xml"))
             {
