@@ -21,8 +21,7 @@ namespace Vista_Tweaker.Tests
         {
             using (MainForm form = Harness.Start())
             {
-                using (RegistryKey k = Registry.CurrentUser.CreateSubKey(TypedUrls))
-                    k.SetValue("url1", "http://example.com/");
+                Harness.Set(Registry.CurrentUser, TypedUrls, "url1", "http://example.com/");
                 Registry.ClassesRoot.CreateSubKey(SecurityCenter).Close();
                 Harness.Tick(form, "usbWriteProtectionEnCheckBox", "hiddenFilesDisCheckBox", "uacSafeCheckBox", "spdBootEnCheckBox", "dltUrlHistoryCheckBox",
                     "secCenterDisCheckBox");
@@ -51,14 +50,10 @@ namespace Vista_Tweaker.Tests
         public void StartTicksTheBoxesOfTweaksTheRegistryHolds()
         {
             Harness.Reset(Harness.EnglishFile);
-            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(StoragePolicies))
-                k.SetValue("WriteProtect", 1);
-            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(Advanced))
-                k.SetValue("Hidden", 2);
-            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Control))
-                k.SetValue("WaitToKillServiceTimeout", 1000);
-            using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Uac))
-                k.SetValue("EnableLUA", 1);
+            Harness.Set(Registry.LocalMachine, StoragePolicies, "WriteProtect", 1);
+            Harness.Set(Registry.CurrentUser, Advanced, "Hidden", 2);
+            Harness.Set(Registry.LocalMachine, Control, "WaitToKillServiceTimeout", 1000);
+            Harness.Set(Registry.LocalMachine, Uac, "EnableLUA", 1);
 
             using (MainForm form = new MainForm())
             {

@@ -131,6 +131,13 @@ namespace Vista_Tweaker.Tests
                 return k == null ? null : k.GetValue(name);
         }
 
+        /// <summary>Writes a registry value, creating its key.</summary>
+        public static void Set(RegistryKey hive, string key, string name, object value)
+        {
+            using (RegistryKey k = hive.CreateSubKey(key))
+                k.SetValue(name, value);
+        }
+
         public static T Get<T>(object o, string name)
         {
             return (T)Get(o, name);

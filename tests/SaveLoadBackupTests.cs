@@ -29,12 +29,6 @@ namespace Vista_Tweaker.Tests
         const string Flip3dMenu = @"Directory\Background\shellex\Window Switcher\{3080F90E-D7AD-11D9-BD98-0000947B0257}";
         const string SecurityCenter = @"CLSID\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}";
 
-        static void Set(RegistryKey hive, string key, string name, object value)
-        {
-            using (RegistryKey k = hive.CreateSubKey(key))
-                k.SetValue(name, value);
-        }
-
         static bool Ticked(MainForm form, string box)
         {
             return Harness.Get<CheckBox>(form, box).Checked;
@@ -87,12 +81,12 @@ namespace Vista_Tweaker.Tests
         {
             using (MainForm form = Harness.Start())
             {
-                Set(Registry.LocalMachine, Uac, "EnableLUA", 0);
-                Set(Registry.CurrentUser, Advanced, "Start_SearchFiles", 1);
-                Set(Registry.CurrentUser, Advanced, "HideFileExt", 1);
-                Set(Registry.CurrentUser, Advanced, "NoDesktop", 1);
-                Set(Registry.CurrentUser, Desktop, "MenuShowDelay", "400");
-                Set(Registry.CurrentUser, @"Software\Microsoft\Internet Explorer\New Windows", "PopupMgr", "yes");
+                Harness.Set(Registry.LocalMachine, Uac, "EnableLUA", 0);
+                Harness.Set(Registry.CurrentUser, Advanced, "Start_SearchFiles", 1);
+                Harness.Set(Registry.CurrentUser, Advanced, "HideFileExt", 1);
+                Harness.Set(Registry.CurrentUser, Advanced, "NoDesktop", 1);
+                Harness.Set(Registry.CurrentUser, Desktop, "MenuShowDelay", "400");
+                Harness.Set(Registry.CurrentUser, @"Software\Microsoft\Internet Explorer\New Windows", "PopupMgr", "yes");
                 Harness.Click(form, "backupButton");
                 int asked = 0;
                 Harness.OnDialog = f =>
