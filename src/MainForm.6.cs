@@ -12,8 +12,8 @@ namespace Vista_Tweaker
 	{
 		/// <summary>
 		/// Reads each tweak's current state from the registry and ticks the matching "En" or "Dis"
-		/// box, one block per tweak. Keys whose mere existence is the setting are opened with
-		/// OpenSubKey; every other key with CreateSubKey, so a missing key is created, not
+		/// box, one block per tweak. Keys whose mere existence is the setting, and the context-menu
+		/// verb keys, are opened with OpenSubKey; every other key with CreateSubKey, so a missing key is created, not
 		/// skipped, and the HKLM and HKCR keys need write access. A value that matches
 		/// neither expected state leaves both boxes as they were.
 		/// </summary>
@@ -272,10 +272,8 @@ namespace Vista_Tweaker
 
 			//Thumbnail Cache Unload
 			rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\AlwaysUnloadDll");
-			// This block has no try/finally, so its key is never closed.
-			if (rk == null) {Console.WriteLine(rk);
-				// This call runs only when rk is null.
-				rk.SetValue(null,1);}
+			// This block has no try/finally; its key is closed at the end of the else branch.
+			if (rk == null) {Console.WriteLine(rk);}
 			else
 			{
 				// GetValue(null) reads the key's default (unnamed) value.
@@ -291,9 +289,9 @@ namespace Vista_Tweaker
 						unloadDllDisCheckBox.CheckState = CheckState.Checked;
 					}
 				}
+				rk.Close();
 			}
 			
-			// rk is dropped here without Close.
 			rk = null;
 			
 			//Administrator Account Login : Administrator
@@ -718,13 +716,13 @@ namespace Vista_Tweaker
 			rk = null;
 			
 			//Register / Unregister : Register
-			rk = Registry.ClassesRoot.CreateSubKey("dllfile\\Shell\\Register\\command");
+			rk = Registry.ClassesRoot.OpenSubKey("dllfile\\Shell\\Register\\command");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
 				// The empty name "" also reads the default value. The state depends only on
 				// whether a command string is there; its text is not checked.
-				Object value = rk.GetValue("");
+				Object value = rk != null ? rk.GetValue("") : null;
 				if (value != null)
 				{
 					regUnregDllContextEnCheckBox.CheckState = CheckState.Checked;
@@ -741,7 +739,7 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 			
@@ -776,14 +774,14 @@ namespace Vista_Tweaker
 			rk = null;
 
 			//Take Ownership
-			rk = Registry.ClassesRoot.CreateSubKey("*\\shell\\runas");
+			rk = Registry.ClassesRoot.OpenSubKey("*\\shell\\runas");
 			
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
 				// An empty default string ticks the disabled box, and any text ticks the enabled
 				// box. A missing value ticks neither.
-				Object value = rk.GetValue(null);
+				Object value = rk != null ? rk.GetValue(null) : null;
 				if (value != null)
 				{
 					if(value.ToString() != "")
@@ -803,7 +801,7 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 			
@@ -860,11 +858,11 @@ namespace Vista_Tweaker
 			rk = null;
 
 			//Command Prompt Folder
-			rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes\\Folder\\shell\\CMD SHELL :>\\command");
+			rk = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Classes\\Folder\\shell\\CMD SHELL :>\\command");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
-				Object value = rk.GetValue(null);
+				Object value = rk != null ? rk.GetValue(null) : null;
 				if (value != null)
 				{
 					if(value.ToString() != "")
@@ -884,7 +882,7 @@ namespace Vista_Tweaker
 			}
 			finally
 			{
-				rk.Close();
+				if (rk != null) {rk.Close();}
 			}
 			rk = null;
 

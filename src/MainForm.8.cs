@@ -91,13 +91,8 @@ namespace Vista_Tweaker
 						object result4 = myKey.GetValue("EnableLUA");
 						object result5 = myKey.GetValue("ConsentPromptBehaviorUser");
 						if (result4==null) {
-							// This is the one place the backup writes to the registry. When
-							// EnableLUA is absent, all three UAC values are set to 0 and tweak1 is
-							// left as it was in the cache.
-							myKey.SetValue("EnableLUA",0);
-							myKey.SetValue("ConsentPromptBehaviorUser",0);
-							myKey.SetValue("ConsentPromptBehaviorAdmin",0);
-							
+							// When EnableLUA is absent, nothing is written and tweak1 is left as
+							// it was in the cache.
 						}
 						else if (result4.ToString() == "1") {
 							// With EnableLUA at 1, tweak1 is "1" when ConsentPromptBehaviorUser is
@@ -371,12 +366,10 @@ namespace Vista_Tweaker
 					}
 					myKey = null;
 					
-					// This block has no try/finally, and the key is never closed before the
-					// reference is dropped.
+					// This block has no try/finally; the key is closed at the end of the else branch.
 					myKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\AlwaysUnloadDll");
 					if (myKey == null) {
 						Console.WriteLine(myKey);
-						myKey.SetValue(null, 1);
 					}
 					else {
 						object result0;
@@ -393,6 +386,7 @@ namespace Vista_Tweaker
 							ds.Tables[3].Rows[0]["tweak3"] = "0";
 							ds.WriteXml(MyFile);
 						}
+						myKey.Close();
 					}
 					myKey = null;
 					myKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\Winlogon\\SpecialAccounts\\UserList");
@@ -812,12 +806,12 @@ namespace Vista_Tweaker
 					}
 					finally {myKey.Close();}
 					myKey = null;
-					myKey = Registry.ClassesRoot.CreateSubKey("dllfile\\Shell\\Register\\command");
+					myKey = Registry.ClassesRoot.OpenSubKey("dllfile\\Shell\\Register\\command");
 					if (myKey == null) {Console.WriteLine(myKey);}
 					try
 					{
 						object result;
-						result = myKey.GetValue("");
+						result = myKey != null ? myKey.GetValue("") : null;
 						// GetValue("") reads the key's default value. Any default, even an empty
 						// string, records "1", and only a missing default records "0".
 						if (result != null) {
@@ -836,7 +830,7 @@ namespace Vista_Tweaker
 					}
 					finally
 					{
-						myKey.Close();
+						if (myKey != null) {myKey.Close();}
 					}
 					myKey = null; 
 					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
@@ -865,12 +859,12 @@ namespace Vista_Tweaker
 					}
 					finally {myKey.Close();}
 					myKey = null;
-					myKey = Registry.ClassesRoot.CreateSubKey("*\\shell\\runas");
+					myKey = Registry.ClassesRoot.OpenSubKey("*\\shell\\runas");
 					if (myKey == null) {Console.WriteLine(myKey);}
 					try
 					{
 						object result;
-						result = myKey.GetValue(null);
+						result = myKey != null ? myKey.GetValue(null) : null;
 						if (result == null) {
 							ds.Tables[7].Rows[0]["tweak3"] = "0";
 							ds.WriteXml(MyFile);
@@ -889,7 +883,7 @@ namespace Vista_Tweaker
 						Console.WriteLine(e.Message);
 						MessageBox.Show("Reading Failed");
 					}
-					finally {myKey.Close();}
+					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
 					myKey = Registry.ClassesRoot.OpenSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
 					try
@@ -929,12 +923,12 @@ namespace Vista_Tweaker
 					}
 					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
-					myKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Classes\\Folder\\shell\\CMD SHELL :>\\command");
+					myKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Classes\\Folder\\shell\\CMD SHELL :>\\command");
 					if (myKey == null) {Console.WriteLine(myKey);}
 					try
 					{
 						object result;
-						result = myKey.GetValue(null);
+						result = myKey != null ? myKey.GetValue(null) : null;
 						if (result == null) {
 							ds.Tables[7].Rows[0]["tweak6"] = "0";
 							ds.WriteXml(MyFile);
@@ -953,7 +947,7 @@ namespace Vista_Tweaker
 						Console.WriteLine(e.Message);
 						MessageBox.Show("Reading Failed");
 					}
-					finally {myKey.Close();}
+					finally {if (myKey != null) {myKey.Close();}}
 					myKey = null;
 					myKey = Registry.ClassesRoot.OpenSubKey("Directory\\Background\\shellex\\Window Switcher\\{3080F90E-D7AD-11D9-BD98-0000947B0257}");
 					try
