@@ -239,7 +239,7 @@ namespace Vista_Tweaker
 
 
 			//Use Machine Checkbox
-			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\DWM");
+			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
 			{
@@ -1158,7 +1158,7 @@ namespace Vista_Tweaker
 			{
 				// The name is read exactly as written. If no value by that name exists, no box is
 				// ticked.
-				Object value = rk.GetValue("MaxConnectionsPerServe");
+				Object value = rk.GetValue("MaxConnectionsPerServer");
 				if (value != null)
 				{
 					// Only 10 counts as enabled; every other number ticks the disabled box.

@@ -334,7 +334,7 @@ namespace Vista_Tweaker
 					}
 					myKey = null;
 					
-					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\DWM");
+					myKey = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 					if (myKey == null) {
 						Console.WriteLine(myKey);
 					}
@@ -1185,7 +1185,7 @@ namespace Vista_Tweaker
 					try
 					{
 						object result;
-						result = myKey.GetValue("MaxConnectionsPerServe");
+						result = myKey.GetValue("MaxConnectionsPerServer");
 						if (result == null) {
 							ds.Tables[10].Rows[0]["tweak4"] = "3";
 							ds.WriteXml(MyFile);

@@ -644,7 +644,7 @@ namespace Vista_Tweaker
 			//Force Vista Glass
 			Tweak=(string)dr["tweak2"];
 			if(Tweak=="1"){
-				rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\DWM");
+				rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
@@ -678,7 +678,7 @@ namespace Vista_Tweaker
 				}
 			}
 			else if(Tweak=="0"){
-				rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\DWM");
+				rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
@@ -714,17 +714,17 @@ namespace Vista_Tweaker
 			}
 			
 			else if(Tweak=="3"){
-				rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\DWM");
-				// Code "3" removes the whole DWM key through its parent. DeleteSubKey throws if
-				// the key still has subkeys, and that reaches the catch and shows the message.
-				RegistryKey rk2=Registry.CurrentUser.CreateSubKey("Software\\Microsoft");
+				rk=Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
+				// Code "3" removes the values that code "1" writes. The DWM key itself also holds
+				// Windows' own settings, so it stays.
 				if(rk!=null)
 				{
 					try
 					{
-						// The child handle rk is still open when its key is deleted. Both handles
-						// are closed in finally.
-						rk2.DeleteSubKey("DWM");
+						foreach(string name in new string[] {"UseMachineCheck", "Glass", "Blur", "UseAlternateButtons", "Animations", "AnimationsShiftKey"})
+						{
+							rk.DeleteValue(name, false);
+						}
 					}
 					catch(Exception ex)
 					{
@@ -734,7 +734,6 @@ namespace Vista_Tweaker
 					finally
 					{
 						rk.Close();
-						rk2.Close();
 					}
 				}		
 			}
@@ -3017,14 +3016,14 @@ namespace Vista_Tweaker
 					// Both connection limits are written as a pair. Codes "0" and "3" both write
 					// 2, so "remove" writes values rather than deleting them. This block's catch
 					// only logs to the console and shows no message.
-					rk.SetValue("MaxConnectionsPerServe",10);
+					rk.SetValue("MaxConnectionsPerServer",10);
 					rk.SetValue("MaxConnectionsPer1_0Server",10);
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("MaxConnectionsPerServe",10);
+						rk.SetValue("MaxConnectionsPerServer",10);
 						rk.SetValue("MaxConnectionsPer1_0Server",10);
 					}
 					catch(Exception ex)
@@ -3042,14 +3041,14 @@ namespace Vista_Tweaker
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
-					rk.SetValue("MaxConnectionsPerServe",2);
+					rk.SetValue("MaxConnectionsPerServer",2);
 					rk.SetValue("MaxConnectionsPer1_0Server",2);
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("MaxConnectionsPerServe",2);
+						rk.SetValue("MaxConnectionsPerServer",2);
 						rk.SetValue("MaxConnectionsPer1_0Server",2);
 					}
 					catch(Exception ex)
@@ -3069,14 +3068,14 @@ namespace Vista_Tweaker
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
-					rk.SetValue("MaxConnectionsPerServe",2);
+					rk.SetValue("MaxConnectionsPerServer",2);
 					rk.SetValue("MaxConnectionsPer1_0Server",2);
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("MaxConnectionsPerServe",2);
+						rk.SetValue("MaxConnectionsPerServer",2);
 						rk.SetValue("MaxConnectionsPer1_0Server",2);
 					}
 					catch(Exception ex)
