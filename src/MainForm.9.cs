@@ -212,7 +212,7 @@ namespace Vista_Tweaker
 				// For this setting, the presence of the key is the setting itself. CreateSubKey on
 				// its own is the "enable" action, and no values are written.
 				rk=Registry.ClassesRoot.CreateSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
-				if(rk==null)
+				if(rk!=null)
 				{
 					try
 					{
@@ -2169,7 +2169,7 @@ namespace Vista_Tweaker
 				// As with Security Center, creating the handler key is the enable action. Code "0"
 				// deletes that key through its parent.
 				rk=Registry.ClassesRoot.CreateSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
-				if(rk==null)
+				if(rk!=null)
 				{
 					try
 					{
@@ -2213,7 +2213,7 @@ namespace Vista_Tweaker
 			Tweak=(string)dr["tweak5"];
 			if(Tweak=="1"){
 				rk=Registry.ClassesRoot.CreateSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB631-2971-11D1-A18C-00C04FD75D13}");
-				if(rk==null)
+				if(rk!=null)
 				{
 					try
 					{
@@ -2324,7 +2324,7 @@ namespace Vista_Tweaker
 				// Creating the handler key is again the enable action. Code "0" removes it through
 				// the parent key.
 				rk=Registry.ClassesRoot.CreateSubKey("Directory\\Background\\shellex\\Window Switcher\\{3080F90E-D7AD-11D9-BD98-0000947B0257}");
-				if(rk==null)
+				if(rk!=null)
 				{
 					try
 					{
@@ -3487,15 +3487,15 @@ namespace Vista_Tweaker
 				if(rk==null)
 				{
 					Console.WriteLine(rk);
-					// Codes "0" and "3" write different values to DisablePagingExecutive (2 and
-					// 0). Neither one deletes it.
-					rk.SetValue("DisablePagingExecutive",2);
+					// Codes "0" and "3" both write DisablePagingExecutive as 0, the default.
+					// Neither one deletes it.
+					rk.SetValue("DisablePagingExecutive",0);
 				}
 				else
 				{
 					try
 					{
-						rk.SetValue("DisablePagingExecutive",2);
+						rk.SetValue("DisablePagingExecutive",0);
 					}
 					catch(Exception ex)
 					{
