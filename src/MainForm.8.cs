@@ -1481,9 +1481,17 @@ namespace Vista_Tweaker
 					
 					// The copy has to come before CleanXmlCache, so the named backup holds the
 					// values just read. File.Copy without overwrite throws if a backup with this
-					// name already exists, and the typed name goes into the path exactly as
-					// entered.
-					System.IO.File.Copy(MyFile, System.Windows.Forms.Application.StartupPath+"\\backup\\"+NameBox.Text+".xml");
+					// name already exists or the name is not a valid file name; the message says
+					// so, and the cache is still cleaned.
+					try
+					{
+						System.IO.File.Copy(MyFile, System.Windows.Forms.Application.StartupPath+"\\backup\\"+NameBox.Text+".xml");
+					}
+					catch(Exception e)
+					{
+						Console.WriteLine(e.Message);
+						MessageBox.Show("Backup failed");
+					}
 					#endregion
 					#region Refresh Backuplist
 					// The backup list is refreshed only after the copy, so the new file is listed
