@@ -106,7 +106,8 @@ namespace Vista_Tweaker
         {
 
             // The tray icon's visibility is the stored "run in background" option (RunBG = "1").
-            if (notifyIcon1.Visible)    //Minimize to tray option enabled
+            // Only a close by the user hides the form; a shutdown or log-off closes it.
+            if (notifyIcon1.Visible && e.CloseReason == CloseReason.UserClosing)    //Minimize to tray option enabled
             {
                 e.Cancel = true;                //Hide the form, get it out of sight. If Minimize To tray Option is disabled, then all will close when clicked on "X"
                 Visible = false;
