@@ -505,9 +505,8 @@ namespace Vista_Tweaker
                     else
                     {
                         // The English folder is created before copying because File.Copy does not
-                        // create missing directories. Unlike the branch above, this path only puts
-                        // the file in place. It does not update Lpath and does not call Language
-                        // again.
+                        // create missing directories. As in the branch above, Lpath is then updated
+                        // and the file loaded.
                         Directory.CreateDirectory(Application.StartupPath + @"\language\English");
                         if (File.Exists(Application.StartupPath + @"\cache\Language.xml"))
                         {
@@ -522,6 +521,11 @@ namespace Vista_Tweaker
                             {
                                 File.Copy(Application.StartupPath + @"\cache\Language.xml", Application.StartupPath + @"\language\English\Language.xml");
                             }
+                            this.ds = new DataSet();
+                            this.ds.ReadXml(this.m_xmlPath);
+                            this.ds.Tables[0].Rows[0]["Lpath"] = str;
+                            this.ds.WriteXml(this.m_xmlPath, XmlWriteMode.WriteSchema);
+                            this.Language(str);
                         }
                         else
                         {
