@@ -528,7 +528,7 @@ namespace Vista_Tweaker
 			{
 				listBox1.Items.Add(usr.ToString());
 			}
-
+			rk.Close();
 		}
 
 		private void addSiteBtn_Click(object sender, System.EventArgs e)
@@ -596,6 +596,7 @@ namespace Vista_Tweaker
 			}
 			else 
 			{
+				regKey.Close();
 				MessageBox.Show( "Please choose a URL to be deleted");
 			}
 		}
@@ -689,6 +690,7 @@ namespace Vista_Tweaker
 					MessageBox.Show("Please Insert a Program to add a program in the start up Folder");
 				}
 			}
+			regKey.Close();
 			addStartUpItem=null;
 		}
 
@@ -719,6 +721,7 @@ namespace Vista_Tweaker
 					rk.DeleteValue(appLv.SelectedItems[0].Text);
 
 				}
+				rk.Close();
 
 				refreshList();			
 			}
@@ -814,6 +817,7 @@ namespace Vista_Tweaker
 					}
 					refreshList();
 				}
+				regKey.Close();
 			}
 		}
 
