@@ -15,6 +15,8 @@ namespace Vista_Tweaker.Tests
         const string Advanced = @"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced";
         const string TypedUrls = @"Software\Microsoft\Internet Explorer\TypedURLs";
         const string SecurityCenter = @"CLSID\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}";
+        const string Dwm = @"Software\Microsoft\Windows\DWM";
+        const string InternetSettings = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
 
         [Fact]
         public void ApplyWritesOnlyTheTickedTweaksAndBlanksTheCache()
@@ -24,7 +26,7 @@ namespace Vista_Tweaker.Tests
                 Harness.Set(Registry.CurrentUser, TypedUrls, "url1", "http://example.com/");
                 Registry.ClassesRoot.CreateSubKey(SecurityCenter).Close();
                 Harness.Tick(form, "usbWriteProtectionEnCheckBox", "hiddenFilesDisCheckBox", "uacSafeCheckBox", "spdBootEnCheckBox", "dltUrlHistoryCheckBox",
-                    "secCenterDisCheckBox");
+                    "secCenterDisCheckBox", "forceGlassEnCheckBox", "incDownloadEnCheckBox", "spdKernelDisCheckBox");
                 Harness.Click(form, "applyTweaksButton");
 
                 Assert.Equal(1, Harness.Value(Registry.LocalMachine, StoragePolicies, "WriteProtect"));
@@ -33,6 +35,9 @@ namespace Vista_Tweaker.Tests
                 Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorUser"));
                 Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorAdmin"));
                 Assert.Equal(1000, Harness.Value(Registry.LocalMachine, Control, "WaitToKillServiceTimeout"));
+                Assert.Equal(new object[] { 0, 10, 0 }, new[] { Harness.Value(Registry.CurrentUser, Dwm, "UseMachineCheck"),
+                    Harness.Value(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"),
+                    Harness.Value(Registry.LocalMachine, Control + @"\Session Manager\Memory Management", "DisablePagingExecutive") });
                 Assert.Null(Harness.Value(Registry.CurrentUser, Advanced, "SuperHidden"));
                 Assert.Empty(Registry.CurrentUser.OpenSubKey(TypedUrls).GetValueNames());
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(SecurityCenter));
@@ -54,6 +59,8 @@ namespace Vista_Tweaker.Tests
             Harness.Set(Registry.CurrentUser, Advanced, "Hidden", 2);
             Harness.Set(Registry.LocalMachine, Control, "WaitToKillServiceTimeout", 1000);
             Harness.Set(Registry.LocalMachine, Uac, "EnableLUA", 1);
+            Harness.Set(Registry.CurrentUser, Dwm, "UseMachineCheck", 1);
+            Harness.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 10);
 
             using (MainForm form = new MainForm())
             {
@@ -63,6 +70,11 @@ namespace Vista_Tweaker.Tests
                 Assert.True(Harness.Get<CheckBox>(form, "spdBootEnCheckBox").Checked);
                 Assert.False(Harness.Get<CheckBox>(form, "spdBootDisCheckBox").Checked);
                 Assert.False(Harness.Get<CheckBox>(form, "uacSafeCheckBox").Checked);
+                Assert.True(Harness.Get<CheckBox>(form, "forceGlassDisCheckBox").Checked);
+                Assert.True(Harness.Get<CheckBox>(form, "incDownloadEnCheckBox").Checked);
+                // Reading a context-menu verb that is not there does not create it.
+                Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Classes\Folder\shell\CMD SHELL :>"));
+                Assert.Null(Registry.ClassesRoot.OpenSubKey(@"dllfile\Shell\Register"));
                 Assert.DoesNotContain(Harness.Messages, m => m.StartsWith("Reading", StringComparison.OrdinalIgnoreCase));
             }
         }

@@ -146,6 +146,9 @@ namespace Vista_Tweaker.Tests
                 form.Close();
                 Assert.False(form.Visible);
                 Assert.False(form.IsDisposed);
+                FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+                Harness.Raise(form, "OnFormClosing", shutdown);
+                Assert.False(shutdown.Cancel);
 
                 NotifyIcon tray = Harness.Get<NotifyIcon>(form, "notifyIcon1");
                 Harness.Raise(tray, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));

@@ -28,6 +28,7 @@ namespace Vista_Tweaker.Tests
         const string MoveTo = Handlers + "{C2FBB631-2971-11D1-A18C-00C04FD75D13}";
         const string Flip3dMenu = @"Directory\Background\shellex\Window Switcher\{3080F90E-D7AD-11D9-BD98-0000947B0257}";
         const string SecurityCenter = @"CLSID\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}";
+        const string InternetSettings = @"Software\Microsoft\Windows\CurrentVersion\Internet Settings";
 
         static bool Ticked(MainForm form, string box)
         {
@@ -87,6 +88,7 @@ namespace Vista_Tweaker.Tests
                 Harness.Set(Registry.CurrentUser, Advanced, "NoDesktop", 1);
                 Harness.Set(Registry.CurrentUser, Desktop, "MenuShowDelay", "400");
                 Harness.Set(Registry.CurrentUser, @"Software\Microsoft\Internet Explorer\New Windows", "PopupMgr", "yes");
+                Harness.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 10);
                 Harness.Click(form, "backupButton");
                 int asked = 0;
                 Harness.OnDialog = f =>
@@ -100,7 +102,7 @@ namespace Vista_Tweaker.Tests
 
                 Harness.Tick(form, "uacOnCheckBox", "spdStartMenuSearchEnCheckBox", "shFileExtentionsEnCheckBox", "shDesktopEnCheckBox",
                     "spdStartMenuEnCheckBox", "ownershipContextEnCheckBox", "dosContextEnCheckBox", "spdFlip3dEnCheckBox", "dmwSlowMotionEnCheckBox",
-                    "copyToContextEnCheckBox", "moveToContextEnCheckBox", "flip3dContextEnCheckBox");
+                    "copyToContextEnCheckBox", "moveToContextEnCheckBox", "flip3dContextEnCheckBox", "incDownloadDisCheckBox", "forceGlassEnCheckBox");
                 Harness.Click(form, "applyTweaksButton");
                 Assert.Equal(1, Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
                 Assert.NotNull(Registry.ClassesRoot.OpenSubKey(Flip3dMenu));
@@ -118,10 +120,18 @@ namespace Vista_Tweaker.Tests
                 Assert.Null(Harness.Value(Registry.LocalMachine, @"SOFTWARE\Classes\Folder\shell\CMD SHELL :>\command", null));
                 Assert.Null(Harness.Value(Registry.CurrentUser, Dwm, "Max3DWindows"));
                 Assert.Null(Harness.Value(Registry.CurrentUser, Dwm, "AnimationsShiftKey"));
+                Assert.Null(Harness.Value(Registry.CurrentUser, Dwm, "UseMachineCheck"));
+                Assert.Equal(10, Harness.Value(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"));
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(CopyTo));
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(MoveTo));
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(Flip3dMenu));
                 Assert.False(Ticked(form, "rstrZoneListEnCheckBox"));
+
+                // A backup reads UAC without writing it, and a name already used is refused.
+                Registry.LocalMachine.OpenSubKey(Uac, true).DeleteValue("EnableLUA");
+                Harness.Click(form, "backupBtn");
+                Assert.Equal("Backup failed", Harness.Messages.Last());
+                Assert.Null(Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
 
                 ListView backups = Harness.Get<ListView>(form, "backupListView");
                 backups.Items[0].Selected = true;
