@@ -13,9 +13,9 @@ namespace Vista_Tweaker
 		/// <summary>
 		/// Reads each tweak's current state from the registry and ticks the matching "En" or "Dis"
 		/// box, one block per tweak. Keys whose mere existence is the setting, and the context-menu
-		/// verb keys, are opened with OpenSubKey; every other key with CreateSubKey, so a missing key is created, not
-		/// skipped, and the HKLM and HKCR keys need write access. A value that matches
-		/// neither expected state leaves both boxes as they were.
+		/// verb keys, are opened with OpenSubKey; every other key with CreateSubKey, so a missing
+		/// key is created, not skipped, and the HKLM and HKCR keys need write access. A value that
+		/// matches neither expected state leaves both boxes as they were.
 		/// </summary>
 		private void CheckTweaks()
 		{
