@@ -1496,7 +1496,7 @@ namespace Vista_Tweaker
 					#region Refresh Backuplist
 					// The backup list is refreshed only after the copy, so the new file is listed
 					// straight away.
-					e_num = 1;
+					tableOffset = 1;
 					CleanXmlCache(MyFile);
 					refreshBkList();
 					

@@ -394,7 +394,7 @@ namespace Vista_Tweaker
         private Label bannerDescr;
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripMenuItem userGuideToolStripMenuItem;
-        private int e_num;
+        private int tableOffset;
         private int langs;
 
         /// <summary>

@@ -3862,9 +3862,9 @@ namespace Vista_Tweaker
 		/// <summary>
 		/// Applies the ticked boxes: WriteTweakList writes the code RestoreBackup reads for each
 		/// into the tweak list cache, whose tables are the backup layout's from table 1 on (table 0
-		/// holds the backup time, as e_num in CleanXmlCache reflects). The codes are copied into
-		/// the blank backup layout, RestoreBackup applies the file, and the file is blanked again.
-		/// Unticked pairs stay "" there, so RestoreBackup leaves them alone.
+		/// holds the backup time, as tableOffset in CleanXmlCache reflects). The codes are copied
+		/// into the blank backup layout, RestoreBackup applies the file, and the file is blanked
+		/// again. Unticked pairs stay "" there, so RestoreBackup leaves them alone.
 		/// </summary>
 		private void ApplyTweaks()
 		{
@@ -3886,7 +3886,7 @@ namespace Vista_Tweaker
 
 			ds.WriteXml(MyFile);
 			RestoreBackup(MyFile);
-			e_num = 1;
+			tableOffset = 1;
 			CleanXmlCache(MyFile);
 
 			//Delete URL history: its slot has no action in RestoreBackup, so it is done here.

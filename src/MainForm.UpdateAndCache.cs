@@ -26,9 +26,9 @@ namespace Vista_Tweaker
 		}
 
 		/// <summary>
-		/// Table indices are offset by e_num, so the tables touched depend on its value when this
-		/// runs. With e_num = 0 they are 1, 2, 4, 5, 6, 7, 9, 10 and 12; tables 0, 3, 8 and 11 are
-		/// left alone.
+		/// Table indices are shifted by tableOffset, so the tables touched depend on its value when
+		/// this runs. With tableOffset = 0 they are 1, 2, 4, 5, 6, 7, 9, 10 and 12; tables 0, 3, 8
+		/// and 11 are left alone.
 		/// </summary>
 		private void CleanXmlCache(string s_xmlPath)
 		{
@@ -42,130 +42,130 @@ namespace Vista_Tweaker
 			{
 				// Only row 0 of each table is cleared; any further rows keep their values.
 				ds.ReadXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak1"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak1"] = "";
 				// The file is rewritten after every single field, so if a later step throws, the
 				// fields blanked so far stay blanked on disk.
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak4"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak5"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak5"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak6"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak6"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[1+e_num].Rows[0]["tweak7"] = "";
-				ds.WriteXml(s_xmlPath);
-          
-        		ds.Tables[2+e_num].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[2+e_num].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[2+e_num].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[2+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[1+tableOffset].Rows[0]["tweak7"] = "";
 				ds.WriteXml(s_xmlPath);
           
-        		ds.Tables[4+e_num].Rows[0]["tweak1"] = "";
+        		ds.Tables[2+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[2+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[2+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[2+tableOffset].Rows[0]["tweak4"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak5"] = "";
+          
+        		ds.Tables[4+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak6"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak7"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[4+e_num].Rows[0]["tweak8"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak4"] = "";
 				ds.WriteXml(s_xmlPath);
-				
-				ds.Tables[5+e_num].Rows[0]["tweak1"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak5"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[5+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak6"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[5+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak7"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[5+e_num].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[5+e_num].Rows[0]["tweak5"] = "";
+				ds.Tables[4+tableOffset].Rows[0]["tweak8"] = "";
 				ds.WriteXml(s_xmlPath);
 				
-				ds.Tables[6+e_num].Rows[0]["tweak1"] = "";
+				ds.Tables[5+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[6+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[5+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[6+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[5+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[6+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[5+tableOffset].Rows[0]["tweak4"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[6+e_num].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[6+e_num].Rows[0]["tweak6"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[6+e_num].Rows[0]["tweak7"] = "";
+				ds.Tables[5+tableOffset].Rows[0]["tweak5"] = "";
 				ds.WriteXml(s_xmlPath);
 				
-				ds.Tables[7+e_num].Rows[0]["tweak1"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[7+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[7+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[7+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak4"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[7+e_num].Rows[0]["tweak5"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak5"] = "";
 				ds.WriteXml(s_xmlPath);
-				
-        		ds.Tables[9+e_num].Rows[0]["tweak1"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak6"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[9+e_num].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[9+e_num].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[9+e_num].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
-				ds.Tables[9+e_num].Rows[0]["tweak5"] = "";
+				ds.Tables[6+tableOffset].Rows[0]["tweak7"] = "";
 				ds.WriteXml(s_xmlPath);
 				
-				ds.Tables[10+e_num].Rows[0]["tweak1"] = "";
+				ds.Tables[7+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[10+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[7+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[10+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[7+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[10+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[7+tableOffset].Rows[0]["tweak4"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[7+tableOffset].Rows[0]["tweak5"] = "";
 				ds.WriteXml(s_xmlPath);
 				
-        		ds.Tables[12+e_num].Rows[0]["tweak1"] = "";
+        		ds.Tables[9+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak2"] = "";
+				ds.Tables[9+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak3"] = "";
+				ds.Tables[9+tableOffset].Rows[0]["tweak3"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak4"] = "";
+				ds.Tables[9+tableOffset].Rows[0]["tweak4"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak5"] = "";
+				ds.Tables[9+tableOffset].Rows[0]["tweak5"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak6"] = "";
+				
+				ds.Tables[10+tableOffset].Rows[0]["tweak1"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak7"] = "";
+				ds.Tables[10+tableOffset].Rows[0]["tweak2"] = "";
 				ds.WriteXml(s_xmlPath);
-				ds.Tables[12+e_num].Rows[0]["tweak8"] = "";
+				ds.Tables[10+tableOffset].Rows[0]["tweak3"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[10+tableOffset].Rows[0]["tweak4"] = "";
+				ds.WriteXml(s_xmlPath);
+				
+        		ds.Tables[12+tableOffset].Rows[0]["tweak1"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak2"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak3"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak4"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak5"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak6"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak7"] = "";
+				ds.WriteXml(s_xmlPath);
+				ds.Tables[12+tableOffset].Rows[0]["tweak8"] = "";
 				ds.WriteXml(s_xmlPath);
 			}
 			catch (Exception)
 			{}
 			finally
 			{
-				// e_num is reset to 0 on every exit, including after a swallowed exception, so
+				// tableOffset is reset to 0 on every exit, even after a swallowed exception, so
 				// each call uses the offset set just before it.
-				e_num = 0;
+				tableOffset = 0;
         	}
 		}
 	}
