@@ -30,7 +30,7 @@ namespace Vista_Tweaker
 		/// this runs. With tableOffset = 0 they are 1, 2, 4, 5, 6, 7, 9, 10 and 12; tables 0, 3, 8
 		/// and 11 are left alone.
 		/// </summary>
-		private void CleanXmlCache(string s_xmlPath)
+		private void CleanXmlCache(string xmlPath)
 		{
 			// The DataSet is assigned to the field ds rather than a local, so it keeps the state
 			// of this call after the method returns.
@@ -41,123 +41,123 @@ namespace Vista_Tweaker
 			try 
 			{
 				// Only row 0 of each table is cleared; any further rows keep their values.
-				ds.ReadXml(s_xmlPath);
+				ds.ReadXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak1"] = "";
 				// The file is rewritten after every single field, so if a later step throws, the
 				// fields blanked so far stay blanked on disk.
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak6"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[1+tableOffset].Rows[0]["tweak7"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
           
         		ds.Tables[2+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[2+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[2+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[2+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
           
         		ds.Tables[4+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak6"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak7"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[4+tableOffset].Rows[0]["tweak8"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				
 				ds.Tables[5+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[5+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[5+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[5+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[5+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				
 				ds.Tables[6+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[6+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[6+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[6+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[6+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[6+tableOffset].Rows[0]["tweak6"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[6+tableOffset].Rows[0]["tweak7"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				
 				ds.Tables[7+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[7+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[7+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[7+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[7+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				
         		ds.Tables[9+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[9+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[9+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[9+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[9+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				
 				ds.Tables[10+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[10+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[10+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[10+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				
         		ds.Tables[12+tableOffset].Rows[0]["tweak1"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak2"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak3"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak4"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak5"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak6"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak7"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 				ds.Tables[12+tableOffset].Rows[0]["tweak8"] = "";
-				ds.WriteXml(s_xmlPath);
+				ds.WriteXml(xmlPath);
 			}
 			catch (Exception)
 			{}
