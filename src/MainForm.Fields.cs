@@ -395,7 +395,7 @@ namespace Vista_Tweaker
         private ToolStripSeparator toolStripSeparator3;
         private ToolStripMenuItem userGuideToolStripMenuItem;
         private int tableOffset;
-        private int langs;
+        private int languageFailures;
 
         /// <summary>
         /// Standard Windows Forms dispose pattern. When disposing is false the call comes from the

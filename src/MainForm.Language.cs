@@ -10,9 +10,9 @@ namespace Vista_Tweaker
         /// <summary>
         /// Applies every caption and tooltip from the language XML at l_xmlPath. Any failure, such
         /// as a missing table, missing column, null cell or unreadable file, lands in the catch
-        /// block, which runs a recovery that depends on the langs counter. Nothing is rolled back,
-        /// so controls set before the failing line keep the new text while later ones keep their
-        /// old text.
+        /// block, which runs a recovery that depends on the languageFailures counter. Nothing is
+        /// rolled back, so controls set before the failing line keep the new text while later ones
+        /// keep their old text.
         /// </summary>
         private void Language(string l_xmlPath)
         {
@@ -409,10 +409,10 @@ namespace Vista_Tweaker
             }
             catch
             {
-                // langs counts failures across calls, including the recursive ones below. At 1 the
-                // user gets a choice. At 2 the English file is restored from the cache. At any
-                // higher value only the dialog is shown and nothing else happens.
-                this.langs++;
+                // languageFailures counts failures across calls, including the recursive ones
+                // below. At 1 the user gets a choice. At 2 the English file is restored from the
+                // cache. At any higher value only the dialog is shown and nothing else happens.
+                this.languageFailures++;
                 // This is the English file used as the fallback language. It is written into the
                 // settings and loaded whenever recovery picks the default.
                 string str = Application.StartupPath + @"\language\English\Language.xml";
@@ -420,10 +420,10 @@ namespace Vista_Tweaker
                 // open the picker.
                 LanguageForm form = new LanguageForm();
                 DialogResult result = DialogResult.None;
-                // The dialog is shown on every failure, before langs is checked. A third or later
-                // failure therefore still prompts, but neither answer does anything.
+                // The dialog is shown on every failure, before languageFailures is checked. A third
+                // or later failure therefore still prompts, but neither answer does anything.
                 result = MessageBox.Show("Language File is corrupt Select YES if you want to Select another Language and Select NO if you want to switch to the Default Language of the Tweaker", "ERROR CORUPT LANGUAGE FILE", MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
-                if (this.langs == 1)
+                if (this.languageFailures == 1)
                 {
                     // As the message says, a No answer takes the fallback branch below: it points
                     // the settings at the English file and reloads it. A Yes answer opens the
@@ -444,13 +444,13 @@ namespace Vista_Tweaker
                         // inferring it.
                         this.ds.WriteXml(this.m_xmlPath, XmlWriteMode.WriteSchema);
                         // This is a recursive call. If the English file is broken as well, the
-                        // nested catch sees langs == 2 and restores English from the cache. The
-                        // increment after it then pushes langs to 3 or more, so later failures in
-                        // this session trigger no more recovery.
+                        // nested catch sees languageFailures == 2 and restores English from the
+                        // cache. The increment after it then pushes languageFailures to 3 or
+                        // more, so later failures in this session trigger no more recovery.
                         this.Language(str);
                         // Runs after the recursive call returns, whether or not that call
                         // succeeded.
-                        this.langs++;
+                        this.languageFailures++;
                     }
                     else if (result == DialogResult.Yes)
                     {
@@ -459,7 +459,7 @@ namespace Vista_Tweaker
                         this.LanguageCheck();
                     }
                 }
-                else if (this.langs == 2)
+                else if (this.languageFailures == 2)
                 {
                     // This is the second failure: restore the English file from the cache copy,
                     // then load it.
@@ -479,8 +479,8 @@ namespace Vista_Tweaker
                                 File.Copy(Application.StartupPath + @"\cache\Language.xml", Application.StartupPath + @"\language\English\Language.xml");
                             }
                             // Same update of Lpath as in the first branch, followed by a reload.
-                            // If this reload fails too, langs is at least 3, so the nested call
-                            // only shows the dialog.
+                            // If this reload fails too, languageFailures is at least 3, so the
+                            // nested call only shows the dialog.
                             this.ds = new DataSet();
                             this.ds.ReadXml(this.m_xmlPath);
                             this.ds.Tables[0].Rows[0]["Lpath"] = str;
