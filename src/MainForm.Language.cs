@@ -415,7 +415,7 @@ namespace Vista_Tweaker
                 this.languageFailures++;
                 // This is the English file used as the fallback language. It is written into the
                 // settings and loaded whenever recovery picks the default.
-                string str = Application.StartupPath + @"\language\English\Language.xml";
+                string englishLanguagePath = Application.StartupPath + @"\language\English\Language.xml";
                 // The form is created on every failure, but it is shown only in the branches that
                 // open the picker.
                 LanguageForm form = new LanguageForm();
@@ -430,15 +430,15 @@ namespace Vista_Tweaker
                     // language picker.
                     if (result == DialogResult.No)
                     {
-                        // This replaces ds, so until Language(str) reloads it, ds holds the
-                        // settings file rather than the language data. Exceptions thrown here are
-                        // not caught by this method.
+                        // This replaces ds, so until Language(englishLanguagePath) reloads it, ds
+                        // holds the settings file rather than the language data. Exceptions thrown
+                        // here are not caught by this method.
                         this.ds = new DataSet();
                         this.ds.ReadXml(this.m_xmlPath);
                         // Lpath in the first row of the settings' first table stores which
                         // language file to load. It is overwritten with the English path before
                         // the reload, so the next start also uses English.
-                        this.ds.Tables[0].Rows[0]["Lpath"] = str;
+                        this.ds.Tables[0].Rows[0]["Lpath"] = englishLanguagePath;
                         // WriteSchema stores the schema with the data, so the next ReadXml of the
                         // settings file rebuilds the same table and column layout instead of
                         // inferring it.
@@ -447,7 +447,7 @@ namespace Vista_Tweaker
                         // nested catch sees languageFailures == 2 and restores English from the
                         // cache. The increment after it then pushes languageFailures to 3 or
                         // more, so later failures in this session trigger no more recovery.
-                        this.Language(str);
+                        this.Language(englishLanguagePath);
                         // Runs after the recursive call returns, whether or not that call
                         // succeeded.
                         this.languageFailures++;
@@ -483,9 +483,9 @@ namespace Vista_Tweaker
                             // nested call only shows the dialog.
                             this.ds = new DataSet();
                             this.ds.ReadXml(this.m_xmlPath);
-                            this.ds.Tables[0].Rows[0]["Lpath"] = str;
+                            this.ds.Tables[0].Rows[0]["Lpath"] = englishLanguagePath;
                             this.ds.WriteXml(this.m_xmlPath, XmlWriteMode.WriteSchema);
-                            this.Language(str);
+                            this.Language(englishLanguagePath);
                         }
                         else
                         {
@@ -523,9 +523,9 @@ namespace Vista_Tweaker
                             }
                             this.ds = new DataSet();
                             this.ds.ReadXml(this.m_xmlPath);
-                            this.ds.Tables[0].Rows[0]["Lpath"] = str;
+                            this.ds.Tables[0].Rows[0]["Lpath"] = englishLanguagePath;
                             this.ds.WriteXml(this.m_xmlPath, XmlWriteMode.WriteSchema);
-                            this.Language(str);
+                            this.Language(englishLanguagePath);
                         }
                         else
                         {
