@@ -469,14 +469,14 @@ namespace Vista_Tweaker
                         {
                             // File.Copy without overwrite throws if the target exists, which is
                             // why an existing file is deleted first.
-                            if (File.Exists(Application.StartupPath + @"\language\English\Language.xml"))
+                            if (File.Exists(englishLanguagePath))
                             {
-                                File.Delete(Application.StartupPath + @"\language\English\Language.xml");
-                                File.Copy(Application.StartupPath + @"\cache\Language.xml", Application.StartupPath + @"\language\English\Language.xml");
+                                File.Delete(englishLanguagePath);
+                                File.Copy(Application.StartupPath + @"\cache\Language.xml", englishLanguagePath);
                             }
                             else
                             {
-                                File.Copy(Application.StartupPath + @"\cache\Language.xml", Application.StartupPath + @"\language\English\Language.xml");
+                                File.Copy(Application.StartupPath + @"\cache\Language.xml", englishLanguagePath);
                             }
                             // Same update of Lpath as in the first branch, followed by a reload.
                             // If this reload fails too, languageFailures is at least 3, so the
@@ -510,16 +510,16 @@ namespace Vista_Tweaker
                         Directory.CreateDirectory(Application.StartupPath + @"\language\English");
                         if (File.Exists(Application.StartupPath + @"\cache\Language.xml"))
                         {
-                            if (File.Exists(Application.StartupPath + @"\language\English\Language.xml"))
+                            if (File.Exists(englishLanguagePath))
                             {
                                 // The file is deleted before the copy for the same reason as
                                 // above: File.Copy would throw if the target already existed.
-                                File.Delete(Application.StartupPath + @"\language\English\Language.xml");
-                                File.Copy(Application.StartupPath + @"\cache\Language.xml", Application.StartupPath + @"\language\English\Language.xml");
+                                File.Delete(englishLanguagePath);
+                                File.Copy(Application.StartupPath + @"\cache\Language.xml", englishLanguagePath);
                             }
                             else
                             {
-                                File.Copy(Application.StartupPath + @"\cache\Language.xml", Application.StartupPath + @"\language\English\Language.xml");
+                                File.Copy(Application.StartupPath + @"\cache\Language.xml", englishLanguagePath);
                             }
                             this.ds = new DataSet();
                             this.ds.ReadXml(this.m_xmlPath);
