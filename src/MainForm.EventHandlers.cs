@@ -383,7 +383,7 @@ namespace Vista_Tweaker
 			DataRow dr = ds.Tables[0].Rows[0];
 
 			string uncheckBoxes = (string)dr["Uncheck"];
-			string rs = (string)dr["Restart"];
+			string askRestart = (string)dr["Restart"];
 			string twSuccessMsg = (string)dr["TwMsg"];
 
 			if (twSuccessMsg == "1")
@@ -401,12 +401,12 @@ namespace Vista_Tweaker
 			}
 
 			//restart
-			if (rs == "1")
+			if (askRestart == "1")
 			{
 				// The restart dialog comes last so that it follows the message and the untick
 				// step.
-				Restart dr2 = new Restart();
-				dr2.ShowDialog();
+				Restart restartForm = new Restart();
+				restartForm.ShowDialog();
 			}
 		}
 
@@ -443,13 +443,13 @@ namespace Vista_Tweaker
 
 		private void toolMenuLoadTweaks_Click(object sender, System.EventArgs e)
 		{
-			string fileName = Application.StartupPath + @"\Tweak List";
+			string tweakListDir = Application.StartupPath + @"\Tweak List";
 			this.openFile.Title = "Open Tweak File";
 			this.openFile.Filter = "Tweak List Files|*.xml";
 			this.openFile.FileName = "";
 			// The dialog opens in the "Tweak List" folder under the program directory. The filter
 			// limits the choice to XML files.
-			this.openFile.InitialDirectory = fileName;
+			this.openFile.InitialDirectory = tweakListDir;
 
 			DialogResult dr = this.openFile.ShowDialog();
 
@@ -522,11 +522,11 @@ namespace Vista_Tweaker
 			RegistryKey rk = Registry.CurrentUser;
 			rk=rk.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings\ZoneMap\Domains",true);
 
-			string[] usrList = rk.GetSubKeyNames();
+			string[] domains = rk.GetSubKeyNames();
 
-			foreach(string usr in usrList)
+			foreach(string domain in domains)
 			{
-				listBox1.Items.Add(usr.ToString());
+				listBox1.Items.Add(domain);
 			}
 			rk.Close();
 		}
@@ -624,15 +624,15 @@ namespace Vista_Tweaker
 				rk=rk.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run",true);
 			}
 
-			string[] usrList = rk.GetValueNames();
+			string[] valueNames = rk.GetValueNames();
 			ListViewItem lv;
 
-			foreach(string usr in usrList)
+			foreach(string valueName in valueNames)
 			{
-				lv= new ListViewItem( usr );
+				lv= new ListViewItem( valueName );
 				// ToString turns non-string value data into text for display, so every row shows
 				// something in the second column.
-				lv.SubItems.Add(rk.GetValue(usr).ToString());
+				lv.SubItems.Add(rk.GetValue(valueName).ToString());
 				appLv.Items.Add(lv);
 			}
 			rk.Close();
@@ -839,17 +839,17 @@ namespace Vista_Tweaker
 		private void refreshBkList()
 		{
 			ds = new DataSet();
-			string file = Application.StartupPath + "\\backup";
+			string backupDir = Application.StartupPath + "\\backup";
 
 			backupListView.Items.Clear();
 
 			//create backup directory if it doesn't exist
-			if (Directory.Exists(file) == false)
+			if (Directory.Exists(backupDir) == false)
 			{
-				Directory.CreateDirectory(file);
+				Directory.CreateDirectory(backupDir);
 			}
 
-			string[] files = Directory.GetFiles(file);
+			string[] files = Directory.GetFiles(backupDir);
 			foreach(string sFile in files)
 			{
 				ds.ReadXml(sFile);
@@ -889,7 +889,7 @@ namespace Vista_Tweaker
 
 		private void deleteBackupBtn_Click(object sender, System.EventArgs e)
 		{
-			string file = Application.StartupPath + "\\backup";
+			string backupDir = Application.StartupPath + "\\backup";
 
 			if (backupListView.SelectedItems.Count > 0)
 			{
@@ -899,7 +899,7 @@ namespace Vista_Tweaker
 
 				if(dialogResult == System.Windows.Forms.DialogResult.Yes)
 				{
-					System.IO.File.Delete(file + "\\" + backupListView.SelectedItems[0].Text);
+					System.IO.File.Delete(backupDir + "\\" + backupListView.SelectedItems[0].Text);
 				}
 			}
 			// The list is refreshed even when nothing was selected or the delete was declined.

@@ -525,14 +525,14 @@ namespace Vista_Tweaker
             // Writing under LocalMachine needs administrative rights. Without them, opening the
             // key for writing throws, and the XML is left unchanged because that write comes after
             // this block.
-            RegistryKey REGISTRO = Registry.LocalMachine;
+            RegistryKey runKey = Registry.LocalMachine;
             // Opening with true requests write access. OpenSubKey returns null if the key is
             // absent, which would make the next call throw.
-            REGISTRO = REGISTRO.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+            runKey = runKey.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
             // The Run entry points at the executable in the application's startup folder. If the
             // program is moved, the stored path no longer matches.
-            REGISTRO.SetValue("TVTweaker", Path.Combine(Application.StartupPath, "Vista Tweaker.exe"));
-            REGISTRO.Close();
+            runKey.SetValue("TVTweaker", Path.Combine(Application.StartupPath, "Vista Tweaker.exe"));
+            runKey.Close();
             // StartUp is written as "1" even when this box has just been unchecked.
             ds.Tables[0].Rows[0]["StartUp"] = "1";
             ds.WriteXml(m_xmlPath, XmlWriteMode.WriteSchema);
@@ -557,14 +557,14 @@ namespace Vista_Tweaker
 
             // Same LocalMachine Run key as the En handler. It needs the same rights and has the
             // same null result if the key is missing.
-            RegistryKey REGISTRO = Registry.LocalMachine;
-            REGISTRO = REGISTRO.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+            RegistryKey runKey = Registry.LocalMachine;
+            runKey = runKey.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
             // The value is written first so it is sure to exist. DeleteValue with only a name
             // throws when the value is absent, so this pairing lets the removal run even when no
             // entry was there.
-            REGISTRO.SetValue("TVTweaker", Path.Combine(Application.StartupPath, "Vista Tweaker.exe"));
-            REGISTRO.DeleteValue("TVTweaker");
-            REGISTRO.Close();
+            runKey.SetValue("TVTweaker", Path.Combine(Application.StartupPath, "Vista Tweaker.exe"));
+            runKey.DeleteValue("TVTweaker");
+            runKey.Close();
             // StartUp is written as "0" whatever the box's new state is.
             ds.Tables[0].Rows[0]["StartUp"] = "0";
             ds.WriteXml(m_xmlPath, XmlWriteMode.WriteSchema);

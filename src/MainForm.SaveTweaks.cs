@@ -608,12 +608,12 @@ namespace Vista_Tweaker
             {
             // The dialog opens in the Tweak List folder next to the executable. If that folder
             // does not exist, the dialog falls back to its own default location.
-            string UserSetInitialPath = Application.StartupPath + @"\Tweak List";
+            string tweakListDir = Application.StartupPath + @"\Tweak List";
             saveFile.Title = "Save Tweak List";
             saveFile.Filter = "XML Tweak List|*.xml";
             // Clearing the name stops the dialog from suggesting the file chosen last time.
             saveFile.FileName = "";
-            saveFile.InitialDirectory = UserSetInitialPath;
+            saveFile.InitialDirectory = tweakListDir;
 
             DialogResult result = saveFile.ShowDialog();
             if (result == DialogResult.OK)

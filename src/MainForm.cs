@@ -63,17 +63,17 @@ namespace Vista_Tweaker
 
             // The backup and tweak-list folders also live beside the executable and are created on
             // each start if they are missing.
-            string regPath = Application.StartupPath + "\\backup";
-            string tweakList = Application.StartupPath + "\\Tweak List";
+            string backupDir = Application.StartupPath + "\\backup";
+            string tweakListDir = Application.StartupPath + "\\Tweak List";
 
-            if (Directory.Exists(regPath) == false)     //Check for reg backup directory, else create it
+            if (Directory.Exists(backupDir) == false)     //Check for reg backup directory, else create it
             {
-                Directory.CreateDirectory(regPath);
+                Directory.CreateDirectory(backupDir);
             }
 
-            if (Directory.Exists(tweakList) == false)   //Check for Tweak List directory, else create it
+            if (Directory.Exists(tweakListDir) == false)   //Check for Tweak List directory, else create it
             {
-                Directory.CreateDirectory(tweakList);
+                Directory.CreateDirectory(tweakListDir);
             }
 
             // The form is shown first so the backup prompt appears over the visible main window
@@ -81,11 +81,11 @@ namespace Vista_Tweaker
             Show();
 
 
-            string[] regs = Directory.GetFiles(regPath);    //set regs to files in Registry Backup directory
+            string[] backupFiles = Directory.GetFiles(backupDir);    //set backupFiles to files in Registry Backup directory
 
             // GetUpperBound(0) is -1 for an empty array, so this is true only when the backup
             // folder holds no files.
-            if (regs.GetUpperBound(0) + 1 == 0)
+            if (backupFiles.GetUpperBound(0) + 1 == 0)
             {
                 DialogResult result = DialogResult.None;
                 result = MessageBox.Show("There are no registry backups made yet. Create a backup now ?", "Backup Checker", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
@@ -234,7 +234,7 @@ namespace Vista_Tweaker
             string runBG = (string)dr["RunBG"];
             string uncheck = (string)dr["Uncheck"];
             string startUp = (string)dr["StartUp"];
-            string restrt = (string)dr["Restart"];
+            string askRestart = (string)dr["Restart"];
             string tweakMsg = (string)dr["TwMsg"];
 
             // Any value other than "0" or "1" leaves both check boxes as the designer set them,
@@ -269,11 +269,11 @@ namespace Vista_Tweaker
                 runTweakerOnRunEnCheckBox.CheckState = CheckState.Checked;
             }
 
-            if (restrt == "0")
+            if (askRestart == "0")
             {
                 askRestartDisCheckBox.CheckState = CheckState.Checked;
             }
-            else if (restrt == "1")
+            else if (askRestart == "1")
             {
                 askRestartEnCheckBox.CheckState = CheckState.Checked;
             }
