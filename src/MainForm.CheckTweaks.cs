@@ -1319,11 +1319,11 @@ namespace Vista_Tweaker
 					
 					if(value.ToString() == "1")
 					{
-						dmwSlowMotionEnCheckBox.CheckState = CheckState.Checked;
+						dwmSlowMotionEnCheckBox.CheckState = CheckState.Checked;
 					}
 					else if(value.ToString() == "0")
 					{
-						dmwSlowMotionDisCheckBox.CheckState = CheckState.Checked;
+						dwmSlowMotionDisCheckBox.CheckState = CheckState.Checked;
 					}
 				}
 			}

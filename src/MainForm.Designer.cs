@@ -272,8 +272,8 @@ namespace Vista_Tweaker
 			this.spdFlip3dDisCheckBox = new System.Windows.Forms.CheckBox();
 			this.pictureBox36 = new System.Windows.Forms.PictureBox();
 			this.label35 = new System.Windows.Forms.Label();
-			this.dmwSlowMotionEnCheckBox = new System.Windows.Forms.CheckBox();
-			this.dmwSlowMotionDisCheckBox = new System.Windows.Forms.CheckBox();
+			this.dwmSlowMotionEnCheckBox = new System.Windows.Forms.CheckBox();
+			this.dwmSlowMotionDisCheckBox = new System.Windows.Forms.CheckBox();
 			this.pictureBox53 = new System.Windows.Forms.PictureBox();
 			this.label54 = new System.Windows.Forms.Label();
 			this.spdKernelEnCheckBox = new System.Windows.Forms.CheckBox();
@@ -2795,8 +2795,8 @@ namespace Vista_Tweaker
 			this.performanceMicellaniousTp.Controls.Add(this.spdFlip3dDisCheckBox);
 			this.performanceMicellaniousTp.Controls.Add(this.pictureBox36);
 			this.performanceMicellaniousTp.Controls.Add(this.label35);
-			this.performanceMicellaniousTp.Controls.Add(this.dmwSlowMotionEnCheckBox);
-			this.performanceMicellaniousTp.Controls.Add(this.dmwSlowMotionDisCheckBox);
+			this.performanceMicellaniousTp.Controls.Add(this.dwmSlowMotionEnCheckBox);
+			this.performanceMicellaniousTp.Controls.Add(this.dwmSlowMotionDisCheckBox);
 			this.performanceMicellaniousTp.Controls.Add(this.pictureBox53);
 			this.performanceMicellaniousTp.Controls.Add(this.label54);
 			this.performanceMicellaniousTp.Controls.Add(this.spdKernelEnCheckBox);
@@ -2876,23 +2876,23 @@ namespace Vista_Tweaker
 			this.label35.TabIndex = 5;
 			this.label35.Text = "Slow motion";
 			// 
-			// dmwSlowMotionEnCheckBox
+			// dwmSlowMotionEnCheckBox
 			// 
-			this.dmwSlowMotionEnCheckBox.Location = new System.Drawing.Point(340, 45);
-			this.dmwSlowMotionEnCheckBox.Name = "dmwSlowMotionEnCheckBox";
-			this.dmwSlowMotionEnCheckBox.Size = new System.Drawing.Size(90, 20);
-			this.dmwSlowMotionEnCheckBox.TabIndex = 6;
-			this.dmwSlowMotionEnCheckBox.Text = "Enable";
-			this.dmwSlowMotionEnCheckBox.CheckedChanged += new System.EventHandler(this.dmwSlowMotionEnCheckBox_CheckedChanged);
+			this.dwmSlowMotionEnCheckBox.Location = new System.Drawing.Point(340, 45);
+			this.dwmSlowMotionEnCheckBox.Name = "dwmSlowMotionEnCheckBox";
+			this.dwmSlowMotionEnCheckBox.Size = new System.Drawing.Size(90, 20);
+			this.dwmSlowMotionEnCheckBox.TabIndex = 6;
+			this.dwmSlowMotionEnCheckBox.Text = "Enable";
+			this.dwmSlowMotionEnCheckBox.CheckedChanged += new System.EventHandler(this.dwmSlowMotionEnCheckBox_CheckedChanged);
 			// 
-			// dmwSlowMotionDisCheckBox
+			// dwmSlowMotionDisCheckBox
 			// 
-			this.dmwSlowMotionDisCheckBox.Location = new System.Drawing.Point(435, 45);
-			this.dmwSlowMotionDisCheckBox.Name = "dmwSlowMotionDisCheckBox";
-			this.dmwSlowMotionDisCheckBox.Size = new System.Drawing.Size(90, 20);
-			this.dmwSlowMotionDisCheckBox.TabIndex = 7;
-			this.dmwSlowMotionDisCheckBox.Text = "Disable";
-			this.dmwSlowMotionDisCheckBox.CheckedChanged += new System.EventHandler(this.dmwSlowMotionDisCheckBox_CheckedChanged);
+			this.dwmSlowMotionDisCheckBox.Location = new System.Drawing.Point(435, 45);
+			this.dwmSlowMotionDisCheckBox.Name = "dwmSlowMotionDisCheckBox";
+			this.dwmSlowMotionDisCheckBox.Size = new System.Drawing.Size(90, 20);
+			this.dwmSlowMotionDisCheckBox.TabIndex = 7;
+			this.dwmSlowMotionDisCheckBox.Text = "Disable";
+			this.dwmSlowMotionDisCheckBox.CheckedChanged += new System.EventHandler(this.dwmSlowMotionDisCheckBox_CheckedChanged);
 			// 
 			// pictureBox53
 			// 
@@ -3944,19 +3944,19 @@ namespace Vista_Tweaker
 				spdFlip3dEnCheckBox.CheckState = CheckState.Unchecked;
 			}
 		}
-		void dmwSlowMotionEnCheckBox_CheckedChanged(object sender, EventArgs e)
+		void dwmSlowMotionEnCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			if (dmwSlowMotionEnCheckBox.Checked)
+			if (dwmSlowMotionEnCheckBox.Checked)
 			{
-				dmwSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
+				dwmSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
 			}
 		}
 
-		void dmwSlowMotionDisCheckBox_CheckedChanged(object sender, EventArgs e)
+		void dwmSlowMotionDisCheckBox_CheckedChanged(object sender, EventArgs e)
 		{
-			if (dmwSlowMotionDisCheckBox.Checked)
+			if (dwmSlowMotionDisCheckBox.Checked)
 			{
-				dmwSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
+				dwmSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
 			}
 
 		}

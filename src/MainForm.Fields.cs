@@ -288,8 +288,8 @@ namespace Vista_Tweaker
         private Label label60;
         private PictureBox pictureBox57;
         private PictureBox pictureBox36;
-        private CheckBox dmwSlowMotionDisCheckBox;
-        private CheckBox dmwSlowMotionEnCheckBox;
+        private CheckBox dwmSlowMotionDisCheckBox;
+        private CheckBox dwmSlowMotionEnCheckBox;
         private Label label35;
         private FolderBrowserDialog folderBrowserDialog1;
         private PictureBox pictureBox59;

@@ -239,8 +239,8 @@ namespace Vista_Tweaker
                 this.toolTip.SetToolTip(this.spdFlip3dEnCheckBox, (string) row["descriptionEN1"]);
                 this.toolTip.SetToolTip(this.spdFlip3dDisCheckBox, (string) row["descriptionDIS1"]);
                 this.label35.Text = (string) row["tweak2"];
-                this.toolTip.SetToolTip(this.dmwSlowMotionEnCheckBox, (string) row["descriptionEN2"]);
-                this.toolTip.SetToolTip(this.dmwSlowMotionDisCheckBox, (string) row["descriptionDIS2"]);
+                this.toolTip.SetToolTip(this.dwmSlowMotionEnCheckBox, (string) row["descriptionEN2"]);
+                this.toolTip.SetToolTip(this.dwmSlowMotionDisCheckBox, (string) row["descriptionDIS2"]);
                 this.label54.Text = (string) row["tweak3"];
                 this.toolTip.SetToolTip(this.spdKernelEnCheckBox, (string) row["descriptionEN3"]);
                 this.toolTip.SetToolTip(this.spdKernelDisCheckBox, (string) row["descriptionDIS3"]);
@@ -382,8 +382,8 @@ namespace Vista_Tweaker
                 this.rstrZoneListEnCheckBox.Text = (string) row["iecheck2"];
                 this.spdFlip3dEnCheckBox.Text = (string) row["check1"];
                 this.spdFlip3dDisCheckBox.Text = (string) row["check2"];
-                this.dmwSlowMotionEnCheckBox.Text = (string) row["check1"];
-                this.dmwSlowMotionDisCheckBox.Text = (string) row["check2"];
+                this.dwmSlowMotionEnCheckBox.Text = (string) row["check1"];
+                this.dwmSlowMotionDisCheckBox.Text = (string) row["check2"];
                 this.spdKernelEnCheckBox.Text = (string) row["check1"];
                 this.spdKernelDisCheckBox.Text = (string) row["check2"];
                 this.spdFifoBufferEnCheckBox.Text = (string) row["check1"];

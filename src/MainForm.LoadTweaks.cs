@@ -631,13 +631,13 @@ namespace Vista_Tweaker
             tweakval = (string)dr["tweak2"];
             if (tweakval == "1")
             {
-                dmwSlowMotionEnCheckBox.CheckState = CheckState.Checked;
-                dmwSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
+                dwmSlowMotionEnCheckBox.CheckState = CheckState.Checked;
+                dwmSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
             }
             else if (tweakval == "0")
             {
-                dmwSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
-                dmwSlowMotionDisCheckBox.CheckState = CheckState.Checked;
+                dwmSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
+                dwmSlowMotionDisCheckBox.CheckState = CheckState.Checked;
             }
             tweakval = null;
             tweakval = (string)dr["tweak3"];

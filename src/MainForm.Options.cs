@@ -396,13 +396,13 @@ namespace Vista_Tweaker
             {
                 spdFlip3dDisCheckBox.CheckState = CheckState.Unchecked;
             }
-            if (dmwSlowMotionEnCheckBox.Checked)
+            if (dwmSlowMotionEnCheckBox.Checked)
             {
-                dmwSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
+                dwmSlowMotionEnCheckBox.CheckState = CheckState.Unchecked;
             }
-            if (dmwSlowMotionDisCheckBox.Checked)
+            if (dwmSlowMotionDisCheckBox.Checked)
             {
-                dmwSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
+                dwmSlowMotionDisCheckBox.CheckState = CheckState.Unchecked;
             }
             if (spdKernelEnCheckBox.Checked)
             {

@@ -3346,7 +3346,7 @@ namespace Vista_Tweaker
 			rk=null;
 			Tweak=null;
 			dr=ds.Tables[13].Rows[0];
-			//Speed up Dmw
+			//Speed up DWM
 			Tweak=(string)dr["tweak1"];
 			if(Tweak=="1"){
 				// The Flip 3D group has no code "3". Its code "0" already removes the value, using

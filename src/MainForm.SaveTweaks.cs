@@ -572,12 +572,12 @@ namespace Vista_Tweaker
 				ds.Tables[12].Rows[0]["tweak6"] = "0";
 				ds.WriteXml(s_xmlPath);
 			}
-			if( dmwSlowMotionEnCheckBox.Checked == true)
+			if( dwmSlowMotionEnCheckBox.Checked == true)
 			{
 				ds.Tables[12].Rows[0]["tweak2"] = "1";
 				ds.WriteXml(s_xmlPath);
 			}
-			if( dmwSlowMotionDisCheckBox.Checked == true)
+			if( dwmSlowMotionDisCheckBox.Checked == true)
 			{
 				ds.Tables[12].Rows[0]["tweak2"] = "0";
 				ds.WriteXml(s_xmlPath);

@@ -13,7 +13,7 @@ namespace Vista_Tweaker.Tests
             "adminActnLogin hiddenFiles superHiddenFiles fileTooltips explorerClassic spdDesktopProcess dlRecentDocuHistory shFileExtentions " +
             "shDesktop shDesktopIcons shBuildTag BaloonTips rmShortcutTo regUnregDllContext encryptDecryptContext ownershipContext copyToContext " +
             "moveToContext dosContext flip3dContext shRunStartMenu shPrintersStartMenu shFavoStartMenu spdStartMenuSearch shAdminToolsStartMenu " +
-            "ieMenuTop tabBrowsing ieSearch incDownload phisFilter passCachingIE7 popupBlocker spdFlip3d dmwSlowMotion spdKernel spdFifoBuffer " +
+            "ieMenuTop tabBrowsing ieSearch incDownload phisFilter passCachingIE7 popupBlocker spdFlip3d dwmSlowMotion spdKernel spdFifoBuffer " +
             "spdForegroundApps spdStartMenu spdBoot").Split(' ');
         static readonly string[] EnBoxes = Pairs.Select(p => p + "EnCheckBox").Concat(new[] { "uacOnCheckBox", "tileViewCheckBox" }).ToArray();
         static readonly string[] DisBoxes = Pairs.Select(p => p + "DisCheckBox").Concat(new[] { "uacOffCheckBox", "iconViewCheckBox" }).ToArray();
@@ -101,7 +101,7 @@ namespace Vista_Tweaker.Tests
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(SecurityCenter));
 
                 Harness.Tick(form, "uacOnCheckBox", "spdStartMenuSearchEnCheckBox", "shFileExtentionsEnCheckBox", "shDesktopEnCheckBox",
-                    "spdStartMenuEnCheckBox", "ownershipContextEnCheckBox", "dosContextEnCheckBox", "spdFlip3dEnCheckBox", "dmwSlowMotionEnCheckBox",
+                    "spdStartMenuEnCheckBox", "ownershipContextEnCheckBox", "dosContextEnCheckBox", "spdFlip3dEnCheckBox", "dwmSlowMotionEnCheckBox",
                     "copyToContextEnCheckBox", "moveToContextEnCheckBox", "flip3dContextEnCheckBox", "incDownloadDisCheckBox", "forceGlassEnCheckBox");
                 Harness.Click(form, "applyTweaksButton");
                 Assert.Equal(1, Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
