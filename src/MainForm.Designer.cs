@@ -195,8 +195,8 @@ namespace Vista_Tweaker
 			this.flip3dContextEnCheckBox = new System.Windows.Forms.CheckBox();
 			this.flip3dContextDisCheckBox = new System.Windows.Forms.CheckBox();
 			this.cmdContextLabel = new System.Windows.Forms.Label();
-			this.ownshipMenuLabel = new System.Windows.Forms.Label();
-			this.ownshipMenuLabel2 = new System.Windows.Forms.Label();
+			this.ownershipMenuLabel = new System.Windows.Forms.Label();
+			this.ownershipMenuLabel2 = new System.Windows.Forms.Label();
 			this.pictureBox29 = new System.Windows.Forms.PictureBox();
 			this.label28 = new System.Windows.Forms.Label();
 			this.shRunStartMenuEnCheckBox = new System.Windows.Forms.CheckBox();
@@ -1803,8 +1803,8 @@ namespace Vista_Tweaker
 			this.windowsUIContextTp.Controls.Add(this.flip3dContextEnCheckBox);
 			this.windowsUIContextTp.Controls.Add(this.flip3dContextDisCheckBox);
 			this.windowsUIContextTp.Controls.Add(this.cmdContextLabel);
-			this.windowsUIContextTp.Controls.Add(this.ownshipMenuLabel);
-			this.windowsUIContextTp.Controls.Add(this.ownshipMenuLabel2);
+			this.windowsUIContextTp.Controls.Add(this.ownershipMenuLabel);
+			this.windowsUIContextTp.Controls.Add(this.ownershipMenuLabel2);
 			this.windowsUIContextTp.Location = new System.Drawing.Point(4, 22);
 			this.windowsUIContextTp.Name = "windowsUIContextTp";
 			this.windowsUIContextTp.Size = new System.Drawing.Size(617, 464);
@@ -2066,23 +2066,23 @@ namespace Vista_Tweaker
 			this.cmdContextLabel.Text = "cmd.exe /k cd \"%1\"";
 			this.cmdContextLabel.Visible = false;
 			// 
-			// ownshipMenuLabel
+			// ownershipMenuLabel
 			// 
-			this.ownshipMenuLabel.Location = new System.Drawing.Point(32, 225);
-			this.ownshipMenuLabel.Name = "ownshipMenuLabel";
-			this.ownshipMenuLabel.Size = new System.Drawing.Size(300, 13);
-			this.ownshipMenuLabel.TabIndex = 29;
-			this.ownshipMenuLabel.Text = "cmd.exe /c takeown /f \"%1\" && icacls \"%1\" /grant administrators:F";
-			this.ownshipMenuLabel.Visible = false;
+			this.ownershipMenuLabel.Location = new System.Drawing.Point(32, 225);
+			this.ownershipMenuLabel.Name = "ownershipMenuLabel";
+			this.ownershipMenuLabel.Size = new System.Drawing.Size(300, 13);
+			this.ownershipMenuLabel.TabIndex = 29;
+			this.ownershipMenuLabel.Text = "cmd.exe /c takeown /f \"%1\" && icacls \"%1\" /grant administrators:F";
+			this.ownershipMenuLabel.Visible = false;
 			// 
-			// ownshipMenuLabel2
+			// ownershipMenuLabel2
 			// 
-			this.ownshipMenuLabel2.Location = new System.Drawing.Point(32, 225);
-			this.ownshipMenuLabel2.Name = "ownshipMenuLabel2";
-			this.ownshipMenuLabel2.Size = new System.Drawing.Size(300, 13);
-			this.ownshipMenuLabel2.TabIndex = 30;
-			this.ownshipMenuLabel2.Text = "cmd.exe /c takeown /f \"%1\" && icacls \"%1\" /grant administrators:F";
-			this.ownshipMenuLabel2.Visible = false;
+			this.ownershipMenuLabel2.Location = new System.Drawing.Point(32, 225);
+			this.ownershipMenuLabel2.Name = "ownershipMenuLabel2";
+			this.ownershipMenuLabel2.Size = new System.Drawing.Size(300, 13);
+			this.ownershipMenuLabel2.TabIndex = 30;
+			this.ownershipMenuLabel2.Text = "cmd.exe /c takeown /f \"%1\" && icacls \"%1\" /grant administrators:F";
+			this.ownershipMenuLabel2.Visible = false;
 			// 
 			// windowsUIStartmenuTp
 			// 

@@ -275,8 +275,8 @@ namespace Vista_Tweaker
         private CheckBox spdStartMenuEnCheckBox;
         private Label label62;
         private Label cmdContextLabel;
-        private Label ownshipMenuLabel;
-        private Label ownshipMenuLabel2;
+        private Label ownershipMenuLabel;
+        private Label ownershipMenuLabel2;
         /// <summary>
         /// The embedded browser is a native control and is released through the form's normal
         /// disposal.

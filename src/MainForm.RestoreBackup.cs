@@ -2109,14 +2109,14 @@ namespace Vista_Tweaker
 					Console.WriteLine(rk2);
 					// The command text comes from form labels, so the registry gets whatever those
 					// labels hold when the restore runs.
-					rk2.SetValue(null,ownshipMenuLabel.Text);
-					rk2.SetValue("IsolatedCommand",ownshipMenuLabel2.Text);
+					rk2.SetValue(null,ownershipMenuLabel.Text);
+					rk2.SetValue("IsolatedCommand",ownershipMenuLabel2.Text);
 					rk2.Close();
 				}
 				else
 				{
-					rk2.SetValue(null,ownshipMenuLabel.Text);
-					rk2.SetValue("IsolatedCommand",ownshipMenuLabel2.Text);
+					rk2.SetValue(null,ownershipMenuLabel.Text);
+					rk2.SetValue("IsolatedCommand",ownershipMenuLabel2.Text);
 					rk2.Close();
 				}			
 			}
@@ -2146,16 +2146,16 @@ namespace Vista_Tweaker
 				if(rk2==null)
 				{
 					Console.WriteLine(rk2);
-					rk2.SetValue(null,ownshipMenuLabel.Text);
-					rk2.SetValue("IsolatedCommand",ownshipMenuLabel2.Text);
+					rk2.SetValue(null,ownershipMenuLabel.Text);
+					rk2.SetValue("IsolatedCommand",ownershipMenuLabel2.Text);
 					rk2.DeleteValue(null);
 					rk2.DeleteValue("IsolatedCommand");
 					rk2.Close();
 				}
 				else
 				{
-					rk2.SetValue(null,ownshipMenuLabel.Text);
-					rk2.SetValue("IsolatedCommand",ownshipMenuLabel2.Text);
+					rk2.SetValue(null,ownershipMenuLabel.Text);
+					rk2.SetValue("IsolatedCommand",ownershipMenuLabel2.Text);
 					rk2.DeleteValue("");
 					rk2.DeleteValue("IsolatedCommand");
 					rk2.Close();
