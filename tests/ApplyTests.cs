@@ -10,7 +10,7 @@ namespace Vista_Tweaker.Tests
     public class ApplyTests
     {
         const string StoragePolicies = @"SYSTEM\CurrentControlSet\Control\StorageDevicePolicies";
-        const string Control = @"SYSTEM\CurrentControlSet\Control";
+        const string ControlKey = @"SYSTEM\CurrentControlSet\Control";
         const string Uac = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System";
         const string Advanced = @"Software\Microsoft\Windows\CurrentVersion\Explorer\Advanced";
         const string TypedUrls = @"Software\Microsoft\Internet Explorer\TypedURLs";
@@ -34,15 +34,15 @@ namespace Vista_Tweaker.Tests
                 Assert.Equal(1, Harness.Value(Registry.LocalMachine, Uac, "EnableLUA"));
                 Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorUser"));
                 Assert.Equal(0, Harness.Value(Registry.LocalMachine, Uac, "ConsentPromptBehaviorAdmin"));
-                Assert.Equal(1000, Harness.Value(Registry.LocalMachine, Control, "WaitToKillServiceTimeout"));
+                Assert.Equal(1000, Harness.Value(Registry.LocalMachine, ControlKey, "WaitToKillServiceTimeout"));
                 Assert.Equal(new object[] { 0, 10, 0 }, new[] { Harness.Value(Registry.CurrentUser, Dwm, "UseMachineCheck"),
                     Harness.Value(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer"),
-                    Harness.Value(Registry.LocalMachine, Control + @"\Session Manager\Memory Management", "DisablePagingExecutive") });
+                    Harness.Value(Registry.LocalMachine, ControlKey + @"\Session Manager\Memory Management", "DisablePagingExecutive") });
                 Assert.Null(Harness.Value(Registry.CurrentUser, Advanced, "SuperHidden"));
                 Assert.Empty(Registry.CurrentUser.OpenSubKey(TypedUrls).GetValueNames());
                 Assert.Null(Registry.ClassesRoot.OpenSubKey(SecurityCenter));
                 Assert.Equal(new[] { "There are no registry backups made yet. Create a backup now ?", "Tweaks Applied" }, Harness.Messages);
-                Assert.DoesNotMatch(@"<tweak\d>", File.ReadAllText(Path.Combine(Harness.Program, "cache", "BackupCache.xml")));
+                Assert.DoesNotMatch(@"<tweak\d>", File.ReadAllText(Path.Combine(Harness.ProgramDir, "cache", "BackupCache.xml")));
             }
             using (MainForm form = new MainForm())
             {
@@ -57,7 +57,7 @@ namespace Vista_Tweaker.Tests
             Harness.Reset(Harness.EnglishFile);
             Harness.Set(Registry.LocalMachine, StoragePolicies, "WriteProtect", 1);
             Harness.Set(Registry.CurrentUser, Advanced, "Hidden", 2);
-            Harness.Set(Registry.LocalMachine, Control, "WaitToKillServiceTimeout", 1000);
+            Harness.Set(Registry.LocalMachine, ControlKey, "WaitToKillServiceTimeout", 1000);
             Harness.Set(Registry.LocalMachine, Uac, "EnableLUA", 1);
             Harness.Set(Registry.CurrentUser, Dwm, "UseMachineCheck", 1);
             Harness.Set(Registry.CurrentUser, InternetSettings, "MaxConnectionsPerServer", 10);

@@ -28,7 +28,7 @@ namespace Vista_Tweaker.Tests
                 Assert.Equal(new object[] { "English" }, listed);
                 Assert.Equal("Welcome", Harness.Get<Label>(form, "bannerTitle").Text);
                 DataSet ds = new DataSet();
-                ds.ReadXml(Path.Combine(Harness.Program, "Settings.xml"));
+                ds.ReadXml(Path.Combine(Harness.ProgramDir, "Settings.xml"));
                 Assert.True(File.Exists((string)ds.Tables[0].Rows[0]["Lpath"]));
             }
         }

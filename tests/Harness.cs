@@ -23,10 +23,10 @@ namespace Vista_Tweaker.Tests
         /// The program reads its files beside the executable, Application.StartupPath, which in a
         /// test run is the test host's folder: a fresh copy of the shipped files goes there.
         /// </summary>
-        public static readonly string Program = Application.StartupPath;
+        public static readonly string ProgramDir = Application.StartupPath;
         static readonly string Repo = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
         public static readonly string ShutdownLog = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "shutdown.log");
-        public static readonly string EnglishFile = Path.Combine(Program, "language", "English", "Language.xml");
+        public static readonly string EnglishFile = Path.Combine(ProgramDir, "language", "English", "Language.xml");
 
         /// <summary>The text of every message box the program showed, in order.</summary>
         public static readonly List<string> Messages = new List<string>();
@@ -58,24 +58,24 @@ namespace Vista_Tweaker.Tests
             Reply = DialogResult.No;
             OnDialog = null;
             foreach (string dir in new[] { "backup", "Tweak List" })
-                if (Directory.Exists(Path.Combine(Program, dir)))
-                    Directory.Delete(Path.Combine(Program, dir), true);
+                if (Directory.Exists(Path.Combine(ProgramDir, dir)))
+                    Directory.Delete(Path.Combine(ProgramDir, dir), true);
             CopyShipped("Settings.xml");
             CopyShipped(Path.Combine("language", "English", "Language.xml"));
             foreach (string file in Directory.GetFiles(Path.Combine(Repo, "src", "cache")))
                 CopyShipped(Path.Combine("cache", Path.GetFileName(file)));
-            string settings = Path.Combine(Program, "Settings.xml");
+            string settings = Path.Combine(ProgramDir, "Settings.xml");
             File.WriteAllText(settings, File.ReadAllText(settings).Replace("<Lpath />", "<Lpath>" + lpath + "</Lpath>"));
             if (File.Exists(ShutdownLog))
                 File.Delete(ShutdownLog);
 
-            // A Windows install has these keys; Mono's registry starts empty.
             Registry.CurrentUser.DeleteSubKeyTree("Software", false);
             Registry.LocalMachine.DeleteSubKeyTree("SOFTWARE", false);
             Registry.LocalMachine.DeleteSubKeyTree("SYSTEM", false);
             Registry.CurrentUser.DeleteSubKeyTree("Control Panel", false);
             foreach (string name in Registry.ClassesRoot.GetSubKeyNames())
                 Registry.ClassesRoot.DeleteSubKeyTree(name, false);
+            // A Windows install has these keys; Mono's registry starts empty.
             Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run").Close();
             Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings\ZoneMap\Domains").Close();
             Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run").Close();
@@ -90,8 +90,8 @@ namespace Vista_Tweaker.Tests
 
         static void CopyShipped(string name)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(Program, name)));
-            File.Copy(Path.Combine(Repo, "src", name), Path.Combine(Program, name), true);
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(ProgramDir, name)));
+            File.Copy(Path.Combine(Repo, "src", name), Path.Combine(ProgramDir, name), true);
         }
 
         static void AnswerDialogs(object sender, EventArgs e)

@@ -119,11 +119,11 @@ namespace Vista_Tweaker.Tests
                 Harness.Click(form, "toolMenuOptions");
                 Assert.True(Harness.Get<Panel>(form, "optionsPanel").Visible);
                 Harness.Tick(form, "runTweakerBGEnCheckBox", "unCheckEnCheckBox", "askRestartEnCheckBox", "tweakMessageDisCheckBox", "runTweakerOnRunEnCheckBox");
-                Assert.Equal(Path.Combine(Harness.Program, "Vista Tweaker.exe"), Registry.LocalMachine.OpenSubKey(Run).GetValue("TVTweaker"));
+                Assert.Equal(Path.Combine(Harness.ProgramDir, "Vista Tweaker.exe"), Registry.LocalMachine.OpenSubKey(Run).GetValue("TVTweaker"));
                 Harness.Tick(form, "runTweakerOnRunDisCheckBox");
                 Assert.Null(Registry.LocalMachine.OpenSubKey(Run).GetValue("TVTweaker"));
 
-                string settings = File.ReadAllText(Path.Combine(Harness.Program, "Settings.xml"));
+                string settings = File.ReadAllText(Path.Combine(Harness.ProgramDir, "Settings.xml"));
                 foreach (string option in new[] { "<RunBG>1<", "<Uncheck>1<", "<StartUp>0<", "<Restart>1<", "<TwMsg>0<" })
                     Assert.Contains(option, settings);
             }

@@ -51,7 +51,7 @@ namespace Vista_Tweaker.Tests
         {
             using (MainForm form = Harness.Start())
             {
-                string lists = Directory.CreateDirectory(Path.Combine(Harness.Program, "Tweak List")).FullName;
+                string lists = Directory.CreateDirectory(Path.Combine(Harness.ProgramDir, "Tweak List")).FullName;
                 Harness.Tick(form, EnBoxes.Concat(Singles).ToArray());
                 Harness.Click(form, "saveTweaksButton"); // dialog cancelled
                 Harness.Tick(form, DisBoxes);
@@ -136,7 +136,7 @@ namespace Vista_Tweaker.Tests
                 ListView backups = Harness.Get<ListView>(form, "backupListView");
                 backups.Items[0].Selected = true;
                 Harness.Click(form, "deleteBackupBtn");
-                Assert.False(File.Exists(Path.Combine(Harness.Program, "backup", "retry.xml")));
+                Assert.False(File.Exists(Path.Combine(Harness.ProgramDir, "backup", "retry.xml")));
                 Assert.Empty(backups.Items);
             }
         }

@@ -25,12 +25,12 @@ namespace Vista_Tweaker.Tests
         [Fact]
         public void CorruptLanguageFileFallsBackToEnglishWhenAnsweredNo()
         {
-            string broken = Path.Combine(Harness.Program, "broken.xml");
+            string broken = Path.Combine(Harness.ProgramDir, "broken.xml");
             File.WriteAllText(broken, "<Language><General><webpage>about:blank</webpage></General></Language>");
             using (MainForm form = Harness.Start(broken))
             {
                 Assert.StartsWith("Language File is corrupt", Harness.Messages[0]);
-                Assert.Contains(@"\language\English\Language.xml</Lpath>", File.ReadAllText(Path.Combine(Harness.Program, "Settings.xml")));
+                Assert.Contains(@"\language\English\Language.xml</Lpath>", File.ReadAllText(Path.Combine(Harness.ProgramDir, "Settings.xml")));
                 Assert.Equal("Welcome", Harness.Get<Label>(form, "bannerTitle").Text);
             }
         }
