@@ -262,9 +262,8 @@ namespace Vista_Tweaker
                 this.restoreBackupBtn.Text = (string) row["button1"];
                 this.deleteBackupBtn.Text = (string) row["button2"];
                 this.backupBtn.Text = (string) row["button3"];
-                // 0x11 is table 17, which holds the main buttons and tool menu captions. Table 16
-                // is skipped. row is not reset before this line, which makes no difference.
-                row = this.ds.Tables[0x11].Rows[0];
+                // Table 17 holds the main buttons and tool menu captions. Table 16 is skipped.
+                row = this.ds.Tables[17].Rows[0];
                 this.loadTweaksButton.Text = (string) row["text1"];
                 this.saveTweaksButton.Text = (string) row["text2"];
                 this.applyTweaksButton.Text = (string) row["text3"];
@@ -272,9 +271,8 @@ namespace Vista_Tweaker
                 this.toolMenuOptions.Text = (string) row["text5"];
                 this.toolMenuHelpButton.Text = (string) row["text6"];
                 row = null;
-                // 0x13 is table 19, the options labels and the language button. Table 18 is
-                // skipped.
-                row = this.ds.Tables[0x13].Rows[0];
+                // Table 19 holds the options labels and the language button. Table 18 is skipped.
+                row = this.ds.Tables[19].Rows[0];
                 this.label57.Text = (string) row["text1"];
                 this.label56.Text = (string) row["text2"];
                 this.label59.Text = (string) row["text3"];
