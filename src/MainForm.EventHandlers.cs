@@ -388,8 +388,7 @@ namespace Vista_Tweaker
 
 			if (twSuccessMsg == "1")
 			{
-				DialogResult twMsg;
-				twMsg = MessageBox.Show("Tweaks Applied");
+				MessageBox.Show("Tweaks Applied");
 			}
 
 			// Unticking happens after the success message, so the user can still see what was
@@ -455,8 +454,7 @@ namespace Vista_Tweaker
 
 			if (dr == DialogResult.OK)
 			{
-				string FullFileName1 = this.openFile.FileName;
-				LoadTweaks(FullFileName1);
+				LoadTweaks(this.openFile.FileName);
 			}
 		}
 
@@ -581,10 +579,8 @@ namespace Vista_Tweaker
 		private void removeBtn_Click(object sender, System.EventArgs e)
 		{
 			//code to delete url to restricted list
-			string[] keys;
 			RegistryKey regKey = Registry.CurrentUser;
 			regKey=regKey.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Internet Settings\ZoneMap\Domains",true);
-			keys = regKey.GetSubKeyNames();
 
 			if(this.listBox1.SelectedIndex!=-1)
 			{

@@ -83,9 +83,7 @@ namespace Vista_Tweaker
 
             string[] backupFiles = Directory.GetFiles(backupDir);    //set backupFiles to files in Registry Backup directory
 
-            // GetUpperBound(0) is -1 for an empty array, so this is true only when the backup
-            // folder holds no files.
-            if (backupFiles.GetUpperBound(0) + 1 == 0)
+            if (backupFiles.Length == 0)
             {
                 DialogResult result = DialogResult.None;
                 result = MessageBox.Show("There are no registry backups made yet. Create a backup now ?", "Backup Checker", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
