@@ -12,7 +12,7 @@ namespace Vista_Tweaker
 	{
 
 		/// <summary>
-		/// Copies the state of each paired Enable/Disable checkbox into the cached settings file.
+		/// Copies the state of each paired Enable/Disable checkbox into the tweak list cache.
 		/// Each tweak is written as a string flag in row 0 of a table chosen by index. The cache
 		/// is blanked first, so an unchecked pair is saved empty and loads as no change.
 		/// </summary>
@@ -23,8 +23,8 @@ namespace Vista_Tweaker
 			ds = new DataSet();
 			// ReadXml throws if the cache file is missing or malformed. Tables are found by
 			// position, so Tables[1], Tables[2] and so on depend on the order of the elements in
-			// SaveLoad.xml. Reordering that file shifts every index below. Indices 3, 8 and 11 are
-			// not written by this method.
+			// SaveLoad.xml. Reordering that file shifts every index below. Indices 0, 3, 8 and 11
+			// are not written by this method.
 			ds.ReadXml(s_xmlPath);
 
 			// tweak1 here has three states: on = "1", off = "2", safe = "3". If more than one box
@@ -596,7 +596,7 @@ namespace Vista_Tweaker
 		}
 
 		/// <summary>
-		/// Writes the ticked boxes into the cached settings file, then lets the user save a copy
+		/// Writes the ticked boxes into the tweak list cache, then lets the user save a copy
 		/// of it under a chosen name.
 		/// </summary>
 		private void SaveTweaks()
@@ -604,7 +604,7 @@ namespace Vista_Tweaker
 			WriteTweakList();
            // This checks the cache file again before offering the save. ReadXml in WriteTweakList would
            // already have thrown if the file were absent at the start.
-           if (File.Exists(Application.StartupPath + @"\cache\SaveLoad.xml"))
+           if (File.Exists(s_xmlPath))
             {
             // The dialog opens in the Tweak List folder next to the executable. If that folder
             // does not exist, the dialog falls back to its own default location.
@@ -619,7 +619,7 @@ namespace Vista_Tweaker
             if (result == DialogResult.OK)
             {
                 string CopyDestination = saveFile.FileName;
-                string CopySource = Application.StartupPath + @"\cache\SaveLoad.xml";
+                string CopySource = s_xmlPath;
                 // File.Copy without the overwrite flag throws if the target exists, so any
                 // existing file is deleted first. The dialog's own overwrite prompt has already
                 // asked the user to confirm.
