@@ -14,12 +14,12 @@ namespace Vista_Tweaker
 		/// Reads each tweak's current state from the registry and ticks the matching "En" or "Dis"
 		/// box, one block per tweak. Keys whose mere existence is the setting, and the context-menu
 		/// verb keys, are opened with OpenSubKey; every other key with CreateSubKey, so a missing
-		/// key is created, not skipped, and the HKLM and HKCR keys need write access. A value that
+		/// key is created, not skipped, and the HKLM keys need write access. A value that
 		/// matches neither expected state leaves both boxes as they were.
 		/// </summary>
 		private void CheckTweaks()
 		{
-			//USB Traffic : WriteProctect
+			//USB Write Protection : WriteProtect
 			RegistryKey rk = Registry.LocalMachine.CreateSubKey("SYSTEM\\CurrentControlSet\\Control\\StorageDevicePolicies");
 			// This only prints an empty line. When rk is null, the rk.GetValue call below throws
 			// and the catch reports it, then rk.Close in finally throws again, outside the try.
@@ -58,7 +58,7 @@ namespace Vista_Tweaker
 			rk = null;
 
 
-			//File Encrytion: SecretCenter
+			//Security Center item
 			rk = Registry.ClassesRoot.OpenSubKey("CLSID\\{FD6905CE-952F-41F1-9A6F-135D9C6622CC}");
 			// The state comes only from whether the key exists, not from any value in it.
 			// OpenSubKey returns null when the key is missing.
@@ -118,7 +118,7 @@ namespace Vista_Tweaker
 
 
 
-			//Remote Asstance: P2P
+			//Peer to Peer: Peernet
 			rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Policies\\Microsoft\\Peernet");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
@@ -238,7 +238,7 @@ namespace Vista_Tweaker
 			rk = null;
 
 
-			//Use Machine Checkbox
+			//Force Vista Glass: UseMachineCheck
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
@@ -270,7 +270,7 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 
-			//Thumbnail Cache Unload
+			//Always Unload DLL
 			rk = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\AlwaysUnloadDll");
 			// This block has no try/finally; its key is closed at the end of the else branch.
 			if (rk == null) {Console.WriteLine(rk);}
@@ -324,7 +324,7 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 
-			//Windows Explorer : Created Hidden Files and Directories
+			//Windows Explorer : Show Hidden Files and Directories
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
@@ -414,7 +414,7 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 
-			//Windows Explorer : Use Folder Views
+			//Windows Explorer : Use Classic Folders
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
@@ -445,7 +445,7 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 			
-			//Windows Explorer : Use Classic Folders
+			//Windows Explorer : Use Folder Views
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Advanced");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
@@ -808,7 +808,7 @@ namespace Vista_Tweaker
 			//Copy To
 			rk = Registry.ClassesRoot.OpenSubKey("AllFilesystemObjects\\shellex\\ContextMenuHandlers\\{C2FBB630-2971-11D1-A18C-00C04FD75D13}");
 		
-			// Like the SecretCenter block, these checks tick the enabled box only when the key
+			// Like the Security Center block, these checks tick the enabled box only when the key
 			// exists.
 			try
 			{
@@ -1276,7 +1276,7 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 			
-			//Flip 3D Close Time
+			//Flip 3D Max Windows
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
@@ -1308,7 +1308,7 @@ namespace Vista_Tweaker
 			}
 			rk = null;
 			
-			//Desktop Windows Manager: Slow Motion
+			//Desktop Window Manager: Slow Motion
 			rk = Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\DWM");
 			if (rk == null) {Console.WriteLine(rk);}
 			try
