@@ -61,7 +61,7 @@ namespace Vista_Tweaker
 				if (NameBox.Text != "")
 				{
 				#endregion
-					#region XML Reading
+					#region Registry To XML
 					// The cache file must already exist with its tables in a fixed order. Table 0
 					// holds the backup time, and tables 2, 3, 5, 6, 7, 8, 10, 11 and 13 hold one
 					// row of tweakN columns per settings group.
@@ -76,16 +76,17 @@ namespace Vista_Tweaker
 					// throws, the file still holds everything recorded before it.
 					ds.WriteXml(MyFile);
 					
-					// Codes written for each setting: "1" on, "0" off ("2" for UAC), "3" value missing
-					// where RestoreBackup has a "3" branch ("0" otherwise). Any unrecognised value
-					// leaves the column as it already was in the cache.
+					// Codes written for each setting: "1" on, "0" off, "3" value missing where
+					// RestoreBackup has a "3" branch ("0" otherwise). UAC differs: "2" is off and
+					// "3" on without a prompt. Any unrecognised value leaves the column as it
+					// already was in the cache.
 					RegistryKey myKey;
 					myKey = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 					if (myKey == null) {
 						Console.WriteLine(myKey);
 					}
 					// Each setting sits in its own try/catch, so one failed read shows a message
-					// and the loop moves on to the next setting instead of aborting the backup.
+					// and the backup moves on to the next setting instead of aborting.
 					try
 					{
 						object result4 = myKey.GetValue("EnableLUA");
