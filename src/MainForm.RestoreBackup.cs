@@ -25,8 +25,8 @@ namespace Vista_Tweaker
 			if(Tweak=="1"){
 				// CreateSubKey opens the key if it exists and creates it otherwise, so the write
 				// below does not depend on the key already being there. Writing under
-				// HKEY_LOCAL_MACHINE needs elevated rights, and a denied write reaches the catch
-				// below.
+				// HKEY_LOCAL_MACHINE needs elevated rights; without them CreateSubKey throws out
+				// of RestoreBackup.
 				rk=Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Policies\\System");
 				if(rk==null)
 				{
@@ -100,8 +100,7 @@ namespace Vista_Tweaker
 					try
 					{
 						// Code "3" for this group leaves EnableLUA on and sets both consent values
-						// to 0. It writes values rather than removing them, unlike the other
-						// groups.
+						// to 0. It writes values rather than removing them, unlike most groups.
 						rk.SetValue("EnableLUA",1);
 						rk.SetValue("ConsentPromptBehaviorUser",0);
 						rk.SetValue("ConsentPromptBehaviorAdmin",0);
@@ -188,7 +187,7 @@ namespace Vista_Tweaker
 						// DeleteValue is called. DeleteValue with one argument throws when the
 						// value is missing, so the write is what makes removal succeed on a
 						// machine that never had the value. The same set-then-delete pair is used
-						// for every "remove" code below.
+						// for most "remove" codes below.
 						rk.SetValue("WriteProtect",1);
 						rk.DeleteValue("WriteProtect");
 					}
@@ -895,8 +894,7 @@ namespace Vista_Tweaker
 				}
 			}
 			Tweak=null;
-			// Only this group skips resetting rk before moving on. The next block assigns rk
-			// before using it.
+			// rk is not cleared here. The next block assigns it before use.
 			dr=ds.Tables[5].Rows[0];
 			//Show Hidden Files
 			Tweak=(string)dr["tweak1"];
@@ -1938,7 +1936,7 @@ namespace Vista_Tweaker
 			rk=null;
 			Tweak=null;
 			dr=ds.Tables[7].Rows[0];
-			//Dll's and dedicated executables
+			//Register/Unregister on the DLL context menu
 			Tweak=(string)dr["tweak1"];
 			if(Tweak=="1"){
 				// These blocks have no try/catch. A failed write throws out of RestoreBackup and
@@ -3333,7 +3331,7 @@ namespace Vista_Tweaker
 			}
 			rk=null;
 			Tweak=null;
-			//RST
+			//Restricted sites zone list
 			Tweak=(string)dr["tweak4"];
 			// This setting changes only a checkbox on the form and writes nothing to the registry
 			// here. A code other than "1" or "0" leaves the checkbox as it is.
