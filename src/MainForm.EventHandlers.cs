@@ -51,9 +51,8 @@ namespace Vista_Tweaker
 			DataRow dr = ds.Tables[0].Rows[0];
 
 			string LanguageXml = (string)dr["Lpath"];
-			// The field is cleared before reuse so the second read starts from an empty DataSet.
-			// Reading into the same instance would merge the language tables with the settings
-			// tables.
+			// The second read goes into a new DataSet. Reading into the same instance would merge
+			// the language tables with the settings tables.
 			ds = null;
 			dr = null;
 
@@ -487,7 +486,7 @@ namespace Vista_Tweaker
 
 		/// <summary>
 		/// The caption is chosen each time the menu opens, so it always names the action that
-		/// showMenuItem will perform.
+		/// showToolStripMenuItem will perform.
 		/// </summary>
 		private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{

@@ -8,7 +8,7 @@ namespace Vista_Tweaker
     {
         /// <summary>
         /// Holds non-control components such as the notify icon, tooltip and context menu so they
-        /// are released together in Dispose. It stays null if no such component was ever added.
+        /// are released together in Dispose.
         /// </summary>
         private IContainer components;
         private ToolStrip toolStrip1;
@@ -236,8 +236,8 @@ namespace Vista_Tweaker
         private Button deleteItemBtn;
         private Button addItemBtn;
         /// <summary>
-        /// listBox2, with its add, delete and refresh buttons, is a second item list separate from
-        /// the blocked-sites list in listBox1.
+        /// listBox2, label26 and the add, delete and refresh item buttons above are declared but
+        /// never created or used; the start-up items list is appLv.
         /// </summary>
         private ListBox listBox2;
         private PictureBox pictureBox49;
@@ -385,7 +385,7 @@ namespace Vista_Tweaker
         private Button deleteItemsBtn;
         private Button addItemsBtn;
         /// <summary>
-        /// Stored as strings. They are not checked for existence in this part of the class.
+        /// Paths of Settings.xml and of the tweak list cache, cache\SaveLoad.xml.
         /// </summary>
         private string m_xmlPath;
         private string s_xmlPath;

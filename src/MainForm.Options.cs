@@ -12,10 +12,10 @@ namespace Vista_Tweaker
 {
     public partial class MainForm : Form
     {
-        #region Variables
+        #region Uncheck Function
 
         /// <summary>
-        /// Function used to uncheck optins for check/unchck the apropriate options
+        /// Unchecks every tweak check box, used after applying when the Uncheck option is on
         /// </summary>
         private void uncheckOption()
         {
