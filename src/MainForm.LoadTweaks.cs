@@ -8,7 +8,7 @@ namespace Vista_Tweaker
     {
         #region XML LOAD METHOD
         /// <summary>
-        /// Fills the option checkboxes from a saved profile. ReadXml infers one DataTable per
+        /// Fills the tweak checkboxes from a saved tweak list. ReadXml infers one DataTable per
         /// repeating or nested element group, so the numeric table indexes below depend on the
         /// order of elements in the file. Only tables 1, 2, 4, 5, 6, 7, 9, 10 and 12 are read. Any
         /// other table in the file is loaded but ignored here. A missing table or an empty table
@@ -17,7 +17,7 @@ namespace Vista_Tweaker
         /// </summary>
         private void LoadTweaks(string xmlPath)
         {
-            // A new DataSet is built on each load, so tables from a previously loaded profile
+            // A new DataSet is built on each load, so tables from a previously loaded tweak list
             // cannot shift the indexes used below.
             ds = new DataSet();
             // Throws if the file is missing or is not well-formed XML. Nothing has been changed on
@@ -440,7 +440,6 @@ namespace Vista_Tweaker
                 flip3dContextDisCheckBox.CheckState = CheckState.Checked;
             }
             tweakval = null;
-            // Table 8 is not read between this group and the next.
             dr = ds.Tables[7].Rows[0];
             tweakval = (string)dr["tweak1"];
             if (tweakval == "1")
@@ -502,7 +501,8 @@ namespace Vista_Tweaker
                 shAdminToolsStartMenuDisCheckBox.CheckState = CheckState.Checked;
             }
             tweakval = null;
-            // Tables 9 and 10 are separate groups, and table 11 is skipped before the last group.
+            // Table 8 is skipped, tables 9 and 10 are separate groups, and table 11 is skipped
+            // before the last group.
             dr = ds.Tables[9].Rows[0];
             tweakval = (string)dr["tweak1"];
             if (tweakval == "1")

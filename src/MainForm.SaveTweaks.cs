@@ -120,7 +120,7 @@ namespace Vista_Tweaker
 				ds.WriteXml(s_xmlPath);
 			}
 
-			//Advanced
+			//SYSTEM MISC
 			if( autoRebootEnCheckBox.Checked == true)
 			{
 				// From here on the same "1"/"0" scheme applies to tables 2, 4, 5, 6, 7, 9, 10 and
@@ -134,7 +134,6 @@ namespace Vista_Tweaker
 				ds.WriteXml(s_xmlPath);
 			}
 
-			//Misc Vista
 			if( forceGlassEnCheckBox.Checked == true)
 			{
 				ds.Tables[2].Rows[0]["tweak2"] = "1";
@@ -146,7 +145,6 @@ namespace Vista_Tweaker
 				ds.WriteXml(s_xmlPath);
 			}
 
-			//Taskbar/Explorer
 			if( unloadDllEnCheckBox.Checked == true)
 			{
 				ds.Tables[2].Rows[0]["tweak3"] = "1";
@@ -158,7 +156,6 @@ namespace Vista_Tweaker
 				ds.WriteXml(s_xmlPath);
 			}
 
-			//OS Level - Not for XP
 			if( adminActnLoginEnCheckBox.Checked == true)
 			{
 				ds.Tables[2].Rows[0]["tweak4"] = "1";
